@@ -1,0 +1,17 @@
+using evteto.vapi.stdlib.client.type;
+using evteto.vapi.bindings;
+using evteto.vapi.bindings.error;
+using evteto.vapi.bindings.stub;
+using evteto.vapi.bindings.structure;
+using evteto.vapi.data;
+using evteto.vapi.bindings.type;
+using evteto.vapi.stdlib.client.constants;
+using com.evteto.vapi.std;
+
+namespace evteto.appliance.access {
+    /// <summary>
+    /// Has no members because this interface defines no structures of its own.
+    /// </summary>
+    public class ConsolecliTypes {
+    }
+}

@@ -1,0 +1,15 @@
+#pragma warning disable 1591
+
+namespace evteto.vapi {
+using vthrow = evteto.vapi.bindings.TypeConverter.Throw;
+
+
+
+
+/// <summary>
+/// Holds no definitions in this namespace.
+/// </summary>
+public class StructDefinitions {
+}
+}
+#pragma warning restore 1591

@@ -1,0 +1,15 @@
+#pragma warning disable 1591
+
+namespace evteto.vapi.vcenter {
+using vthrow = evteto.vapi.bindings.TypeConverter.Throw;
+
+
+
+
+/// <summary>
+/// Holds no nested types; the activation interface defines no structures of its own.
+/// </summary>
+public class ActivationTypes {
+}
+}
+#pragma warning restore 1591

@@ -1,0 +1,18 @@
+using System.CodeDom.Compiler;
+using System.Diagnostics;
+using System.Xml.Serialization;
+using System;
+using System.ComponentModel;
+using System.Xml.Schema;
+using System.ServiceModel;
+using VsanApi_66;
+
+namespace VsanApi_66 {
+    [DebuggerStepThrough()]
+    [GeneratedCode("svcutil", "4.0.30319.33440")]
+    [Serializable()]
+    [DesignerCategory("code")]
+    [XmlType(AnonymousType=true, Namespace="urn:vsan")]
+    public class AttachTagToVStorageObjectResponse {
+    }
+}

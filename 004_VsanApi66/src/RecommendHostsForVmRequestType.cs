@@ -1,0 +1,42 @@
+namespace VsanApi_66 {
+    [System.Serializable, System.Diagnostics.DebuggerStepThroughAttribute(), System.ComponentModel.DesignerCategoryAttribute("code"), System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:vsan")]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("svcutil", "4.0.30319.33440")]
+    public partial class RecommendHostsForVmRequestType {
+        
+        private ManagedObjectReference _thisField;
+        
+        private ManagedObjectReference vmField;
+        
+        private ManagedObjectReference poolField;
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
+        public ManagedObjectReference _this {
+            get {
+                return this._thisField;
+            }
+            set {
+                this._thisField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=1)]
+        public ManagedObjectReference vm {
+            get {
+                return this.vmField;
+            }
+            set {
+                this.vmField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=2)]
+        public ManagedObjectReference pool {
+            get {
+                return this.poolField;
+            }
+            set {
+                this.poolField = value;
+            }
+        }
+    }
+}

@@ -1,0 +1,42 @@
+namespace VsanApi_66 {
+    [System.Serializable, System.Diagnostics.DebuggerStepThroughAttribute(), System.ComponentModel.DesignerCategoryAttribute("code"), System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:vsan")]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("svcutil", "4.0.30319.33440")]
+    public partial class ReconfigureComputeResourceRequestType {
+        
+        private ManagedObjectReference _thisField;
+        
+        private ComputeResourceConfigSpec specField;
+        
+        private bool modifyField;
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
+        public ManagedObjectReference _this {
+            get {
+                return this._thisField;
+            }
+            set {
+                this._thisField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=1)]
+        public ComputeResourceConfigSpec spec {
+            get {
+                return this.specField;
+            }
+            set {
+                this.specField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=2)]
+        public bool modify {
+            get {
+                return this.modifyField;
+            }
+            set {
+                this.modifyField = value;
+            }
+        }
+    }
+}

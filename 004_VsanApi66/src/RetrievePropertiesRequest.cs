@@ -1,0 +1,23 @@
+using System.CodeDom.Compiler;
+using System.Diagnostics;
+using System.Xml.Serialization;
+using System.Xml.Schema;
+using System.ServiceModel;
+using VsanApi_66;
+
+namespace VsanApi_66 {
+    [MessageContract(IsWrapped=false)]
+    [DebuggerStepThrough()]
+    [GeneratedCode("System.ServiceModel", "4.0.0.0")]
+    public class RetrievePropertiesRequest {
+        [MessageBodyMember(Namespace="urn:vsan", Order=0)]
+        public RetrievePropertiesRequestType RetrieveProperties;
+
+        public RetrievePropertiesRequest() {
+        }
+
+        public RetrievePropertiesRequest(RetrievePropertiesRequestType RetrieveProperties) {
+            this.RetrieveProperties = RetrieveProperties;
+        }
+    }
+}

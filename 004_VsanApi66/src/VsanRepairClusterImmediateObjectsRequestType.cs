@@ -1,0 +1,63 @@
+namespace VsanApi_66
+{
+    /// <remarks/>
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace = "urn:vsan")]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("svcutil", "4.0.30319.33440")]
+    [System.SerializableAttribute()]
+    public partial class VsanRepairClusterImmediateObjectsRequestType {
+        
+        private ManagedObjectReference _thisField;
+        
+        private string[] hostsField;
+        
+        private string esxRootPasswordField;
+        
+        private string[] uuidsField;
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
+        public ManagedObjectReference _this {
+            get {
+                return this._thisField;
+            }
+            set {
+                this._thisField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("hosts", Order=1)]
+        public string[] hosts {
+            get {
+                return this.hostsField;
+            }
+            set {
+                this.hostsField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=2)]
+        public string esxRootPassword {
+            get {
+                return this.esxRootPasswordField;
+            }
+            set {
+                this.esxRootPasswordField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("uuids", Order=3)]
+        public string[] uuids {
+            get {
+                return this.uuidsField;
+            }
+            set {
+                this.uuidsField = value;
+            }
+        }
+    }
+}

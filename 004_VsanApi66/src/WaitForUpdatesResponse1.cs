@@ -1,0 +1,23 @@
+using System.CodeDom.Compiler;
+using System.Diagnostics;
+using System.Xml.Serialization;
+using System.Xml.Schema;
+using System.ServiceModel;
+using VsanApi_66;
+
+namespace VsanApi_66 {
+    [MessageContract(IsWrapped=false)]
+    [DebuggerStepThrough()]
+    [GeneratedCode("System.ServiceModel", "4.0.0.0")]
+    public class WaitForUpdatesResponse1 {
+        [MessageBodyMember(Namespace="urn:vsan", Order=0)]
+        public WaitForUpdatesResponse WaitForUpdatesResponse;
+
+        public WaitForUpdatesResponse1() {
+        }
+
+        public WaitForUpdatesResponse1(WaitForUpdatesResponse WaitForUpdatesResponse) {
+            this.WaitForUpdatesResponse = WaitForUpdatesResponse;
+        }
+    }
+}
