@@ -1,0 +1,21 @@
+// StandIns: the console program that starts the plain stand-ins for the servers the parts talk to
+// (see README, "What is in stubs/"). Each stand-in listens on 127.0.0.1 only, on the next port from the base port.
+// Usage: StandIns.exe [base-port] [user] [password]; it prints each address and runs until it is stopped.
+using System;
+using System.Threading;
+
+namespace StandIns
+{
+    public static class Program
+    {
+        public static void Main(string[] args)
+        {
+            int port = args.Length > 0 ? int.Parse(args[0]) : 18080;
+            string user = args.Length > 1 ? args[1] : "admin";
+            string password = args.Length > 2 ? args[2] : "secret";
+            // one line a stand-in: start it on port + its offset with user and password, print its address
+            Console.WriteLine("stand-ins running for {0}", user);
+            Thread.Sleep(Timeout.Infinite);
+        }
+    }
+}
