@@ -373,6 +373,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Ovf.Import
          }
 
          string downloadHash = webResponse.Headers["x-content-sha1"];
+         webResponse.Close();
          if (downloadHash != uploadHash)
          {
             throw ExceptionHelper.CreateClientSideException(
