@@ -51,7 +51,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Ovf.Hashing
 
       public void AddHash(string identifier, string hash)
       {
-         _hashes[GetFileName(identifier)] = hash.ToLowerInvariant();
+         _hashes[GetFileName(identifier)] = hash;
       }
 
       private static string GetFileName(string identifier)

@@ -21,13 +21,6 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Util.ApiData
          },
          new ApiPropertyData
          {
-            ApiNameList = new[] { "runtime.powerState" },
-            OutputName = "PowerState",
-            Tag = new[] { ApiDataPropertyTag.Default },
-            Filter = (value, states) => states.Contains(value)
-         },
-         new ApiPropertyData
-         {
             ApiNameList = new[] { "config.hardware.memoryMB" },
             OutputName = "MemoryGB",
             Tag = new[] { ApiDataPropertyTag.Default },
