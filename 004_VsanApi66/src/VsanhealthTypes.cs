@@ -36,59 +36,12 @@ namespace VsanApi_66 {
     }
 
     /// <remarks/>
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(ClusterRuleInfo))]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(ComputeResourceConfigSpec))]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(CustomizationSpec))]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(CustomizationSpecInfo))]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(CustomizationSpecItem))]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(Event))]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(EventArgDesc))]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(HostAccessControlEntry))]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(HostConnectSpec))]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(ID))]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(ObjectContent))]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(OptionValue))]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(PlacementSpec))]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(PrivilegePolicyDef))]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(SystemEventInfo))]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(UpdateSet))]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(VchaClusterConfigInfo))]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(VchaClusterHealth))]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(VirtualMachineCloneSpec))]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(VirtualMachineConfigSpec))]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(VirtualMachineRelocateSpec))]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(VsanClusterAdvCfgSyncResult))]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(VsanClusterClomdLivenessResult))]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(VsanClusterCreateVmHealthTestResult))]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(VsanClusterHclInfo))]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(VsanClusterHealthSystemObjectsRepairResult))]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(VsanClusterHealthSystemVersionResult))]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(VsanClusterHostVmknicMapping))]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(VsanClusterLimitHealthResult))]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(VsanClusterNetworkHealthResult))]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(VsanDataEfficiencyConfig))]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(VsanDataEncryptionConfig))]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(VsanDiskFormatConversionSpec))]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(VsanEncryptionHealthSummary))]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(VsanHostHealthSystemVersionResult))]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(VsanIscsiInitiatorGroup))]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(VsanIscsiLUN))]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(VsanIscsiLUNSpec))]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(VsanIscsiTarget))]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(VsanIscsiTargetSpec))]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(VsanNetworkHealthResult))]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(VsanNetworkLoadTestResult))]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(VsanObjectIdentityAndHealth))]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(VsanObjectInformation))]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(VsanPerfDiagnosticResult))]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(VsanPerfEntityMetricCSV))]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(VsanPerfNodeInformation))]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(VsanPerfTimeRange))]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(VsanRepairObjectsResult))]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(VsanSmartStatsHostSummary))]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(VsanVmdkLoadTestResult))]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(VsanVsanClusterPcapResult))]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(VslmTagEntry))]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("svcutil", "4.0.30319.33440")]
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
@@ -452,45 +405,6 @@ namespace VsanApi_66 {
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:vim25")]
     public partial class VsanIscsiLUN : DynamicData {
-        
-        private string targetAliasField;
-        
-        private int lunIdField;
-        
-        private long lunSizeField;
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
-        public string targetAlias {
-            get {
-                return this.targetAliasField;
-            }
-            set {
-                this.targetAliasField = value;
-            }
-        }
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Order=1)]
-        public int lunId {
-            get {
-                return this.lunIdField;
-            }
-            set {
-                this.lunIdField = value;
-            }
-        }
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Order=2)]
-        public long lunSize {
-            get {
-                return this.lunSizeField;
-            }
-            set {
-                this.lunSizeField = value;
-            }
-        }
     }
 
     /// <remarks/>
@@ -503,8 +417,6 @@ namespace VsanApi_66 {
         
         private int lunIdField;
         
-        private long lunSizeField;
-        
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute(Order=0)]
         public int lunId {
@@ -513,17 +425,6 @@ namespace VsanApi_66 {
             }
             set {
                 this.lunIdField = value;
-            }
-        }
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Order=1)]
-        public long lunSize {
-            get {
-                return this.lunSizeField;
-            }
-            set {
-                this.lunSizeField = value;
             }
         }
     }
@@ -759,5 +660,14 @@ namespace VsanApi_66 {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:vim25")]
     public enum VirtualMachineMovePriority {
+        
+        /// <remarks/>
+        lowPriority,
+        
+        /// <remarks/>
+        highPriority,
+        
+        /// <remarks/>
+        defaultPriority,
     }
 }
