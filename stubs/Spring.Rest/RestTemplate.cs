@@ -32,12 +32,9 @@ namespace Spring.Rest.Client
     {
         private readonly string _body;
 
-        public HttpStatusCode StatusCode { get; private set; }
-
-        public HttpResponseException(string message, HttpStatusCode statusCode, string body)
+        public HttpResponseException(string message, string body)
             : base(message)
         {
-            StatusCode = statusCode;
             _body = body;
         }
 
@@ -50,8 +47,8 @@ namespace Spring.Rest.Client
     /// <summary>A 4xx reply.</summary>
     public class HttpClientErrorException : HttpResponseException
     {
-        public HttpClientErrorException(string message, HttpStatusCode statusCode, string body)
-            : base(message, statusCode, body)
+        public HttpClientErrorException(string message, string body)
+            : base(message, body)
         {
         }
     }
@@ -59,8 +56,8 @@ namespace Spring.Rest.Client
     /// <summary>A 5xx reply.</summary>
     public class HttpServerErrorException : HttpResponseException
     {
-        public HttpServerErrorException(string message, HttpStatusCode statusCode, string body)
-            : base(message, statusCode, body)
+        public HttpServerErrorException(string message, string body)
+            : base(message, body)
         {
         }
     }
@@ -140,10 +137,10 @@ namespace Spring.Rest.Client
                         response.StatusCode, response.StatusDescription);
                     if (status < 500)
                     {
-                        throw new HttpClientErrorException(message, response.StatusCode, body);
+                        throw new HttpClientErrorException(message, body);
                     }
 
-                    throw new HttpServerErrorException(message, response.StatusCode, body);
+                    throw new HttpServerErrorException(message, body);
                 }
 
                 return responseExtractor == null ? null : responseExtractor.ExtractData(response);
@@ -319,7 +316,7 @@ namespace Spring.Rest.Client.Support
 
         public HttpEntityRequestCallback(object requestBody, IList<IHttpMessageConverter> messageConverters)
         {
-            _entity = requestBody as HttpEntity ?? (requestBody == null ? null : new HttpEntity(requestBody));
+            _entity = requestBody as HttpEntity;
             _converters = messageConverters;
         }
 
