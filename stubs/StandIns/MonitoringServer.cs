@@ -105,10 +105,10 @@ namespace StandIns
                 status = exception.Status;
                 reply = exception.Error;
             }
-            catch (InvalidOperationException exception)
+            catch (Exception exception) when (exception is InvalidOperationException || exception is FormatException)
             {
                 status = 400;
-                reply = Error("The request body is not valid: " + exception.Message);
+                reply = Error("The request is not valid: " + exception.Message);
             }
 
             Reply(context.Response, reply == null ? 204 : status, reply);
