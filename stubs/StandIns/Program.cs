@@ -15,6 +15,7 @@ namespace StandIns
             string password = args.Length > 2 ? args[2] : "secret";
             // one line a stand-in: start it on port + its offset with user and password, print its address
             Console.WriteLine("storage-health SOAP: {0}", new HealthService(port + 2).Address);
+            Console.WriteLine("monitoring REST: {0}", new MonitoringServer(port + 4, user, password).Start().Address);
             Console.WriteLine("stand-ins running for {0}", user);
             Thread.Sleep(Timeout.Infinite);
         }
