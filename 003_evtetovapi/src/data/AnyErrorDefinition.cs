@@ -37,7 +37,7 @@ namespace evteto.vapi.data
       /// This hides the base Validate instead of overriding it, so a call through a DataDefinition
       /// reference runs the base check against ANY_ERROR.
       /// </summary>
-      public virtual List<Message> Validate(IDataValue value)
+      public override List<Message> Validate(IDataValue value)
       {
          List<Message> messages = new List<Message>();
          if (value == null)

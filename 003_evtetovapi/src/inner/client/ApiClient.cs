@@ -38,7 +38,7 @@ namespace evteto.vapi.inner.client {
       private IApiProvider PrepareSharedApiProvider() {
          // With IfPresent cardinality, a single provider is built up front with no interface
          // registered and shared by every stub. Otherwise a provider is built for each stub.
-         if (this.protocol.GetApiProviderCardinality() == Protocol.ApiProviderCardinality.IfPresent) {
+         if (this.protocol.GetApiProviderCardinality() == Protocol.ApiProviderCardinality.IF_PRESENT) {
             return this.BuildApiProvider<IService>(null);
          }
          return null;

@@ -40,12 +40,12 @@ namespace evteto.vapi.inner.protocol
     /// <summary>
     /// Each stub gets its own provider, because the metadata comes from that stub's interface.
     /// </summary>
-    public ApiProviderCardinality GetApiProviderCardinality()
+    public override ApiProviderCardinality GetApiProviderCardinality()
     {
       return ApiProviderCardinality.PER_STUB;
     }
 
-    public IProtocolConnection GetProtocolConnection(string url,
+    public override IProtocolConnection GetProtocolConnection(string url,
       Configuration config)
     {
       return new evteto.vapi.inner.protocol.client.rest.RestProtocolConnection(
@@ -59,9 +59,9 @@ namespace evteto.vapi.inner.protocol
       var client = new RestClientApiProvider(
           httpTransport, BuildRequestBuilderFactory(url, config),
           BuildResponseParser());
-      var authPre = BuildRestAuthenticator(config);
-      // The list always has exactly one entry, and that entry is null when no authenticator is
-      // configured.
+      // Without a configured authenticator, the stub's user and password go as Basic
+      // authorization.
+      var authPre = BuildRestAuthenticator(config) ?? new client.rest.authn.BasicAuthenticationAppender();
       client.PreProcessors = new List<RequestPreProcessor>() { authPre };
 
       return client;
