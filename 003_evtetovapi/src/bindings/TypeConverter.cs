@@ -357,7 +357,7 @@ namespace evteto.vapi.bindings
          /// </summary>
          private bool ConvertDynamically(bool emptyValueAllowed)
          {
-            if (converter.permissive && value.GetType().Equals(DataType.STRING))
+            if (converter.permissive && value.GetDataType() == DataType.STRING)
             {
                StringValue sVal = ConvertUtil.NarrowType<StringValue>(value);
                if (emptyValueAllowed)

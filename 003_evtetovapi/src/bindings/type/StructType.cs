@@ -80,6 +80,17 @@ namespace evteto.vapi.bindings.type
       }
 
       /// <summary>
+      /// Creates a structure type that is not a managed object.
+      /// </summary>
+      public StructType(String name,
+                        Dictionary<String, IType> fields,
+                        Type bindingType,
+                        List<ConstraintValidator> unionValidators)
+         : this(name, fields, bindingType, unionValidators, false, null)
+      {
+      }
+
+      /// <summary>
       /// Returns the field names of the structure
       /// </summary>
       public ISet<String> FieldNames

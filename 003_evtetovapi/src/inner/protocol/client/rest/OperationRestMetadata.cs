@@ -50,8 +50,6 @@ namespace evteto.vapi.inner.protocol.client.rest {
       /// If null, then the body can be constructed with the input structure itself.
       /// </summary>
       string RequestBodyFieldName {
-          // RestMetadataBasedHttpRequestBuilder treats null as no body, not as the whole input
-          // structure.
           get;
       }
 

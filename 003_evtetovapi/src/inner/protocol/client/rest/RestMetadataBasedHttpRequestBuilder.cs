@@ -61,18 +61,19 @@ namespace evteto.vapi.inner.protocol.client.rest {
       /// Returns the {@link DataValue} to be serialized as the request body.  It
       /// uses the {@code requestBodyFieldName} in the provided {@code
       /// restMetadata} to extract the {@link DataValue} from the {@code
-      /// inputStruct}.  It the {@code requestBodyFieldName} is {@code null},
-      /// {@code null} is returned.
+      /// inputStruct}.  If the {@code requestBodyFieldName} is {@code null},
+      /// the {@code inputStruct} itself is returned for POST, PUT and PATCH, else {@code null}.
       /// </summary>
       /// <param name="input">The client input {@link StructValue}</param>
       /// <returns> The {@link DataValue} to be serialized as the request body</returns>
       public IDataValue GetRequestBodyValue(StructValue input) {
-          // A null field name means no body value at all, not the whole input structure as the
-          // metadata doc comment suggests.
           if (restMetadata.RequestBodyFieldName != null) {
               return input.GetFieldValue(restMetadata.RequestBodyFieldName);
           }
-          return null;
+          // With no body field the input structure itself is the body, for the methods that
+          // carry one.
+          rpc.HttpMethod method = restMetadata.Method;
+          return method == rpc.HttpMethod.POST || method == rpc.HttpMethod.PUT || method == rpc.HttpMethod.PATCH ? input : null;
       }
 
       /// <summary>

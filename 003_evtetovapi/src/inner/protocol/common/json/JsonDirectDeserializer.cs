@@ -38,6 +38,11 @@ namespace evteto.vapi.inner.protocol.common.json
       {
         return null;
       }
+      // Mono's JavaScriptSerializer fails on a top-level null, so it is read here.
+      if (responseStr.Trim() == "null")
+      {
+        return OptionalValue.UNSET;
+      }
       var responseObj = jsonDeserializer.Deserialize<object>(responseStr);
       return Parse(responseObj);
     }
@@ -87,9 +92,10 @@ namespace evteto.vapi.inner.protocol.common.json
       {
         return new StringValue((string)obj);
       }
-      if (obj is Array)
+      // .NET gives a JSON array as object[], Mono as ArrayList.
+      if (obj is System.Collections.IList)
       {
-        var arrObj = (Array)obj;
+        var arrObj = (System.Collections.IList)obj;
         var listValue = new ListValue();
         foreach (object item in arrObj)
         {
