@@ -43,6 +43,11 @@ namespace evteto.vapi.bindings.convert.impl
                throw new ConverterException(RuntimeMessages.VapiBindingsTypeconverterSetterMissing, binding.FullName, field);
             }
             IType fieldType = type.GetField(field);
+            if (!value.HasField(field) && !(fieldType is OptionalType))
+            {
+               // A field the reply leaves out keeps the C# default.
+               continue;
+            }
             IDataValue fieldValue = value.HasField(field) ? value.GetFieldValue(field) : null;
             // JSON carries a present optional field as the bare value.
             if (fieldType is OptionalType && fieldValue != null && !(fieldValue is OptionalValue))
