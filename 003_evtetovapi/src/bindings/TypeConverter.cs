@@ -255,10 +255,7 @@ namespace evteto.vapi.bindings
                val = ConvertUtil.NarrowType<OptionalValue>(value);
             }
 
-            OptionalValue optionalOutput = ConvertDynamically(false) ?
-               new OptionalValue((IDataValue)val) : val;
-
-            OptionalValue optionalVal = ConvertUtil.NarrowType<OptionalValue>(optionalOutput);
+            OptionalValue optionalVal = val;
             // An unset optional gives default(R), which is null for reference types and zero or
             // false for value types.
             if (optionalVal.IsSet)

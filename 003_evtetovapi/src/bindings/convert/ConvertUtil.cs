@@ -20,6 +20,11 @@ namespace evteto.vapi.bindings.convert
          {
             return (T)value;
          }
+         // JSON writes a whole double as an integer.
+         if (typeof(T) == typeof(DoubleValue) && value is IntegerValue)
+         {
+            return (T)(IDataValue)new DoubleValue(((IntegerValue)value).Value);
+         }
          throw new ConverterException(RuntimeMessages.VapiBindingsTypeconverterUnexpectedValue,
             typeof(T).Name, value == null ? "null" : value.GetDataType().ToString());
       }
