@@ -26,7 +26,7 @@ namespace evteto.vapi.bindings.convert.impl
 
       public IPrimitiveConverter<StringValue> GetUriConverter() { return new UriConverter(); }
 
-      public IPrimitiveConverter<StringValue> GetIdConverter() { return new IdConverter(); }
+      public IPrimitiveConverter<StringValue> GetIdConverter() { return new StringConverter(); }
 
       public IPrimitiveConverter<IDataValue> GetOpaqueConverter() { return new OpaqueConverter(); }
 

@@ -5,7 +5,7 @@ namespace evteto.vapi.bindings.convert.impl
    using evteto.vapi.data;
 
    /// <summary>
-   /// Converts string values.
+   /// Converts string values; ids are strings too.
    /// </summary>
    public class StringConverter : IPrimitiveConverter<StringValue>
    {
