@@ -22,11 +22,6 @@ namespace evteto.vapi.data
          items.Add(value);
       }
 
-      public int Count
-      {
-         get { return items.Count; }
-      }
-
       /// <summary>
       /// The elements as strings; throws CoreException when one is not a string.
       /// </summary>

@@ -55,11 +55,6 @@ namespace evteto.vapi.data
          return value;
       }
 
-      public ISet<string> GetFieldNames()
-      {
-         return new HashSet<string>(order);
-      }
-
       public IEnumerable<KeyValuePair<string, IDataValue>> GetFields()
       {
          return order.Select(f => new KeyValuePair<string, IDataValue>(f, fields[f])).ToList();
