@@ -68,7 +68,7 @@ namespace tests.vapi
             await server;
 
             Assert.Equal("PATCH", method);
-            Assert.Equal("/api/things/t+1?force=true", url);
+            Assert.Equal("/api/things/t%201?force=true", url);
             Assert.Equal("Basic " + Convert.ToBase64String(Encoding.UTF8.GetBytes("user:pa:ss")), auth);
             Assert.Contains("\"label\":\"new\"", body);
             Assert.Contains("\"force\":true", body);

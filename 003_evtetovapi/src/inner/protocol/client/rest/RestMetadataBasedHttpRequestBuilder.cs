@@ -43,7 +43,7 @@ namespace evteto.vapi.inner.protocol.client.rest {
              ExtractParams(input, requestParamsToFieldNames, true, false);
           string query = UrlUtil.EncodeQuery(requestParamsToValues);
           // For template "/vms/{id}" with id "a b" and query "filter=x", the result is
-          // "/vms/a%20b?filter=x" when EncodeUrlPath uses percent encoding.
+          // "/vms/a%20b?filter=x".
           return Utils.AppendQueryToPath(path, query);
       }
 

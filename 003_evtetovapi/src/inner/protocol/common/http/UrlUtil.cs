@@ -58,11 +58,11 @@ namespace evteto.vapi.inner.protocol.common.http
     }
 
     /// <summary>
-    /// This uses form encoding, so a space becomes "+" and "/" becomes "%2F".
+    /// This uses percent encoding, so a space becomes "%20" and "/" becomes "%2F".
     /// </summary>
     public static String EncodeUrlPath(String path)
     {
-      return WebUtility.UrlEncode(path);
+      return Uri.EscapeDataString(path);
     }
 
     /// <summary>
