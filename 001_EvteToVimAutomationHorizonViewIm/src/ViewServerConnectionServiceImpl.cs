@@ -397,8 +397,10 @@ namespace EvteTo.VimAutomation.HorizonView.Impl.V1
 
       private string BuildServiceUri(string server)
       {
-         // Port -1 leaves the scheme default, so an https URI is built without an explicit port.
-         UriBuilder uriBuilder = new UriBuilder("https", server, -1, "view-vlsi/sdk");
+         // The server may name a port (host:port); without one the scheme default is left, so an
+         // https URI is built without an explicit port.
+         Uri address = new Uri("https://" + server);
+         UriBuilder uriBuilder = new UriBuilder("https", address.Host, address.Port, "view-vlsi/sdk");
 
          return uriBuilder.Uri.ToString();
       }
