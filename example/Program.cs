@@ -13,6 +13,7 @@ namespace Example
             string user = args.Length > 1 ? args[1] : "admin";
             string password = args.Length > 2 ? args[2] : "secret";
             // one line a part, each against port + the offset of its stand-in (see stubs/StandIns/Program.cs)
+            Broker.Run("127.0.0.1:" + (port + 1), user, password, "lab");
             Console.WriteLine("example done against 127.0.0.1 from port {0} as {1}", port, user);
         }
     }

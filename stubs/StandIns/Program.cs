@@ -14,6 +14,7 @@ namespace StandIns
             string user = args.Length > 1 ? args[1] : "admin";
             string password = args.Length > 2 ? args[2] : "secret";
             // one line a stand-in: start it on port + its offset with user and password, print its address
+            Console.WriteLine("broker: https://127.0.0.1:{0}/view-vlsi/sdk", new BrokerStandIn(port + 1, new BrokerAccount { Name = user, Password = password, Domain = "lab", Privileges = new[] { "GLOBAL_ADMIN_SDK_INTERACTIVE" } }).Port);
             Console.WriteLine("stand-ins running for {0}", user);
             Thread.Sleep(Timeout.Infinite);
         }
