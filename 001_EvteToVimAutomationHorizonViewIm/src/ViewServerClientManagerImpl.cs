@@ -92,7 +92,8 @@ namespace EvteTo.VimAutomation.HorizonView.Impl.V1
          {
             if (vs != null && vs.IsConnected)
             {
-               string connectionId = GetClientConnectionId(vs.ServiceUri.Host, vs.User);
+               // A connection made with a session secret has no user; its id uses an empty one.
+               string connectionId = GetClientConnectionId(vs.ServiceUri.Host, vs.User ?? string.Empty);
                ViewServerClient client = GetClientByConnectionId(connectionId);
                // Clients with a count of zero are already logged out, so a repeated disconnect
                // does nothing instead of logging out twice.
