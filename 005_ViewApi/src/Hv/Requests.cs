@@ -3,7 +3,7 @@ namespace EvteTo.Hv
    using System.Xml.Serialization;
 
    // Request bodies of the calls that ViewApi has no message for, in its style: _this names the
-   // service, then the arguments in order.
+   // service, then the arguments follow in order.
 
    [XmlType(Namespace = "urn:vdi")]
    public class ServiceRequestType
@@ -13,11 +13,8 @@ namespace EvteTo.Hv
    }
 
    [XmlType(Namespace = "urn:vdi")]
-   public class AuthenticationManager_LoginRequestType
+   public class AuthenticationManager_LoginRequestType : ServiceRequestType
    {
-      [XmlElement(Order = 0)]
-      public ViewApi.ManagedObjectReference _this { get; set; }
-
       [XmlElement(Order = 1)]
       public string username { get; set; }
 
@@ -29,11 +26,8 @@ namespace EvteTo.Hv
    }
 
    [XmlType(Namespace = "urn:vdi")]
-   public class AdminUserOrGroup_GetViewRequestType
+   public class AdminUserOrGroup_GetViewRequestType : ServiceRequestType
    {
-      [XmlElement(Order = 0)]
-      public ViewApi.ManagedObjectReference _this { get; set; }
-
       [XmlElement(Order = 1)]
       public UserOrGroupId id { get; set; }
    }
