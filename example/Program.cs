@@ -15,6 +15,7 @@ namespace Example
             // one line a part, each against port + the offset of its stand-in (see stubs/StandIns/Program.cs)
             StorageHealth.Run("http://127.0.0.1:" + (port + 2) + "/vsanHealth");
             Monitoring.Run(new Uri(String.Format("http://127.0.0.1:{0}/", port + 4)), user, password);
+            Broker.Run("127.0.0.1:" + (port + 1), user, password, "lab");
             Console.WriteLine("example done against 127.0.0.1 from port {0} as {1}", port, user);
         }
     }
