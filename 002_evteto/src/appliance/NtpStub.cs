@@ -62,7 +62,7 @@ namespace evteto.appliance {
             // The error type is wrapped in a lazy reference so the error struct definition is only
             // resolved when the invocation first needs it, not while the argument list is being
             // built.
-            return StructDefinitions.error.Value;
+            return evteto.vapi.std.errors.StructDefinitions.error.Value;
             })), }, _invocationConfig, _progress);
             // The list holds whatever the server returned for the test call, typically one status
             // entry for each server tested.
@@ -98,7 +98,7 @@ namespace evteto.appliance {
             // The call returns the task directly without awaiting it, so errors raised by the call
             // surface when the caller awaits or reads the task's result.
             return InvokeMethodAsync<List<NtpTypes.TestRunStatus>>(new MethodIdentifier(this.interfaceId, "test"), _argumentsBuilder4, NtpDefinitions.testInput.Value as StructType, NtpDefinitions.testOutput.Value, new List<IType>() {new TypeReferenceImpl(new Lazy<IType>(delegate() {
-            return StructDefinitions.error.Value;
+            return evteto.vapi.std.errors.StructDefinitions.error.Value;
             })), }, _invocationConfig, _progress);
         }
 
@@ -133,7 +133,7 @@ namespace evteto.appliance {
             // The type argument object is used because the call has no return value, and the
             // result is discarded.
             InvokeMethod<object>(new MethodIdentifier(this.interfaceId, "set"), _argumentsBuilder6, NtpDefinitions.set_Input.Value as StructType, NtpDefinitions.set_Output.Value, new List<IType>() {new TypeReferenceImpl(new Lazy<IType>(delegate() {
-            return StructDefinitions.error.Value;
+            return evteto.vapi.std.errors.StructDefinitions.error.Value;
             })), }, _invocationConfig, _progress);
         }
 
@@ -166,7 +166,7 @@ namespace evteto.appliance {
             // The result of the call is exposed as a plain Task because the operation declares no
             // result value.
             return InvokeMethodAsync<object>(new MethodIdentifier(this.interfaceId, "set"), _argumentsBuilder8, NtpDefinitions.set_Input.Value as StructType, NtpDefinitions.set_Output.Value, new List<IType>() {new TypeReferenceImpl(new Lazy<IType>(delegate() {
-            return StructDefinitions.error.Value;
+            return evteto.vapi.std.errors.StructDefinitions.error.Value;
             })), }, _invocationConfig, _progress);
         }
 
@@ -198,7 +198,7 @@ namespace evteto.appliance {
             // The returned list is whatever the server holds; the shown code does not filter or
             // validate it.
             _result = InvokeMethod<List<string>>(new MethodIdentifier(this.interfaceId, "get"), _argumentsBuilder10, NtpDefinitions.get_Input.Value as StructType, NtpDefinitions.get_Output.Value, new List<IType>() {new TypeReferenceImpl(new Lazy<IType>(delegate() {
-            return StructDefinitions.error.Value;
+            return evteto.vapi.std.errors.StructDefinitions.error.Value;
             })), }, _invocationConfig, _progress);
             return _result;
         }
@@ -225,7 +225,7 @@ namespace evteto.appliance {
             StructValueBuilder _argumentsBuilder12 = new StructValueBuilder(NtpDefinitions.get_Input.Value as StructType, converter);
             // Returns the pending task directly, and the list is produced when the task completes.
             return InvokeMethodAsync<List<string>>(new MethodIdentifier(this.interfaceId, "get"), _argumentsBuilder12, NtpDefinitions.get_Input.Value as StructType, NtpDefinitions.get_Output.Value, new List<IType>() {new TypeReferenceImpl(new Lazy<IType>(delegate() {
-            return StructDefinitions.error.Value;
+            return evteto.vapi.std.errors.StructDefinitions.error.Value;
             })), }, _invocationConfig, _progress);
         }
 

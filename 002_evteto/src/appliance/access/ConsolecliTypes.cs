@@ -6,7 +6,6 @@ using evteto.vapi.bindings.structure;
 using evteto.vapi.data;
 using evteto.vapi.bindings.type;
 using evteto.vapi.stdlib.client.constants;
-using com.evteto.vapi.std;
 
 namespace evteto.appliance.access {
     /// <summary>

@@ -44,11 +44,11 @@ namespace evteto.appliance.system {
         });
 
         public static OperationDef get_Def = new OperationDef(
-            operationId: "get",
-            path: "/appliance/system/uptime",
-            httpMethod: "GET",
-            urlTemplate: null,
-            produces: null);
+            "get",
+            "/appliance/system/uptime",
+            "GET",
+            null,
+            null);
 
         /// <summary>
         /// Lists every operation on this interface. A new operation is visible to the runtime only

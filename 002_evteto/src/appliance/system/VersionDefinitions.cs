@@ -59,11 +59,11 @@ namespace evteto.appliance.system {
         });
 
         public static OperationDef get_Def = new OperationDef(
-            operationId: "get",
-            path: "/appliance/system/version",
-            httpMethod: "GET",
-            urlTemplate: null,
-            produces: null);
+            "get",
+            "/appliance/system/version",
+            "GET",
+            null,
+            null);
 
         /// <summary>
         /// Only operations in this list are known to the runtime for this interface.

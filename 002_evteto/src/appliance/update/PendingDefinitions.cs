@@ -16,8 +16,8 @@ public static Lazy<StructType> question = new Lazy<StructType>(() =>  {
     fields.Add("data_item", new IdType("com.evteto.appliance.update.pending"));
     // Message fields use a lazy reference so the shared localizable message type is resolved only
     // on first use, which also avoids ordering problems among static initializers across classes.
-    fields.Add("text", new TypeReferenceImpl(new Lazy<IType>(() => StructDefinitions.localizableMessage.Value)));
-    fields.Add("description", new TypeReferenceImpl(new Lazy<IType>(() => StructDefinitions.localizableMessage.Value)));
+    fields.Add("text", new TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.StructDefinitions.localizableMessage.Value)));
+    fields.Add("description", new TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.StructDefinitions.localizableMessage.Value)));
     fields.Add("type", new EnumType(typeof(PendingTypes.Question.InputType)));
     fields.Add("allowed_values", new OptionalType(new ListType(new StringType())));
     fields.Add("regexp", new OptionalType(new StringType()));
@@ -41,7 +41,7 @@ public static Lazy<StructType> question = new Lazy<StructType>(() =>  {
 public static Lazy<StructType> serviceInfo = new Lazy<StructType>(() =>  {
     Dictionary<string, IType> fields = new Dictionary<string, IType>();
     fields.Add("service", new IdType("com.evteto.appliance.update.pending"));
-    fields.Add("description", new TypeReferenceImpl(new Lazy<IType>(() => StructDefinitions.localizableMessage.Value)));
+    fields.Add("description", new TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.StructDefinitions.localizableMessage.Value)));
     List<ConstraintValidator> validators = null;
     return new StructType("com.evteto.appliance.update.pending.service_info", fields, typeof(PendingTypes.ServiceInfo), validators, false, null);
 });
@@ -49,7 +49,7 @@ public static Lazy<StructType> serviceInfo = new Lazy<StructType>(() =>  {
 
 public static Lazy<StructType> commonInfo = new Lazy<StructType>(() =>  {
     Dictionary<string, IType> fields = new Dictionary<string, IType>();
-    fields.Add("summary", new TypeReferenceImpl(new Lazy<IType>(() => StructDefinitions.localizableMessage.Value)));
+    fields.Add("summary", new TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.StructDefinitions.localizableMessage.Value)));
     fields.Add("priority", new EnumType(typeof(PendingTypes.CommonInfo.Priority)));
     fields.Add("severity", new EnumType(typeof(PendingTypes.CommonInfo.Severity)));
     fields.Add("update_type", new EnumType(typeof(PendingTypes.CommonInfo.Type)));
@@ -67,7 +67,7 @@ public static Lazy<StructType> commonInfo = new Lazy<StructType>(() =>  {
 public static Lazy<StructType> shortInfo = new Lazy<StructType>(() =>  {
     Dictionary<string, IType> fields = new Dictionary<string, IType>();
     fields.Add("version", new IdType("com.evteto.appliance.update.pending"));
-    fields.Add("summary", new TypeReferenceImpl(new Lazy<IType>(() => StructDefinitions.localizableMessage.Value)));
+    fields.Add("summary", new TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.StructDefinitions.localizableMessage.Value)));
     fields.Add("priority", new EnumType(typeof(PendingTypes.CommonInfo.Priority)));
     fields.Add("severity", new EnumType(typeof(PendingTypes.CommonInfo.Severity)));
     fields.Add("update_type", new EnumType(typeof(PendingTypes.CommonInfo.Type)));
@@ -84,13 +84,13 @@ public static Lazy<StructType> shortInfo = new Lazy<StructType>(() =>  {
 /// </summary>
 public static Lazy<StructType> info = new Lazy<StructType>(() =>  {
     Dictionary<string, IType> fields = new Dictionary<string, IType>();
-    fields.Add("contents", new ListType(new TypeReferenceImpl(new Lazy<IType>(() => StructDefinitions.localizableMessage.Value))));
+    fields.Add("contents", new ListType(new TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.StructDefinitions.localizableMessage.Value))));
     // Nested references go through Lazy so info can point at serviceInfo regardless of which
     // static field is initialized first.
     fields.Add("services_will_be_stopped", new ListType(new TypeReferenceImpl(new Lazy<IType>(() => serviceInfo.Value))));
-    fields.Add("eulas", new ListType(new TypeReferenceImpl(new Lazy<IType>(() => StructDefinitions.localizableMessage.Value))));
+    fields.Add("eulas", new ListType(new TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.StructDefinitions.localizableMessage.Value))));
     fields.Add("staged", new BooleanType());
-    fields.Add("summary", new TypeReferenceImpl(new Lazy<IType>(() => StructDefinitions.localizableMessage.Value)));
+    fields.Add("summary", new TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.StructDefinitions.localizableMessage.Value)));
     fields.Add("priority", new EnumType(typeof(PendingTypes.CommonInfo.Priority)));
     fields.Add("severity", new EnumType(typeof(PendingTypes.CommonInfo.Severity)));
     fields.Add("update_type", new EnumType(typeof(PendingTypes.CommonInfo.Type)));

@@ -68,10 +68,10 @@ namespace evteto.appliance.update {
                 inputDefinition: PendingDefinitions.listInput.Value,
                 outputDefinition: PendingDefinitions.listOutput.Value,
                 errorTypes: new List<IType>() {
-                    new TypeReference(new Lazy<IType>(() => StructDefinitions.error.Value)),
-                    new TypeReference(new Lazy<IType>(() => StructDefinitions.notFound.Value)),
-                    new TypeReference(new Lazy<IType>(() => StructDefinitions.unauthenticated.Value)),
-                    new TypeReference(new Lazy<IType>(() => StructDefinitions.unauthorized.Value))
+                    new TypeReference(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.error.Value)),
+                    new TypeReference(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.notFound.Value)),
+                    new TypeReference(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.unauthenticated.Value)),
+                    new TypeReference(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.unauthorized.Value))
                 },
                 invocationConfig: _invocationConfig,
                 progress: _progress);
@@ -105,10 +105,10 @@ namespace evteto.appliance.update {
                 inputDefinition: PendingDefinitions.listInput.Value,
                 outputDefinition: PendingDefinitions.listOutput.Value,
                 errorTypes: new List<IType>() {
-                    new TypeReference(new Lazy<IType>(() => StructDefinitions.error.Value)),
-                    new TypeReference(new Lazy<IType>(() => StructDefinitions.notFound.Value)),
-                    new TypeReference(new Lazy<IType>(() => StructDefinitions.unauthenticated.Value)),
-                    new TypeReference(new Lazy<IType>(() => StructDefinitions.unauthorized.Value))
+                    new TypeReference(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.error.Value)),
+                    new TypeReference(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.notFound.Value)),
+                    new TypeReference(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.unauthenticated.Value)),
+                    new TypeReference(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.unauthorized.Value))
                 },
                 invocationConfig: _invocationConfig,
                 progress: _progress);
@@ -140,11 +140,11 @@ namespace evteto.appliance.update {
                 inputDefinition: PendingDefinitions.get_Input.Value,
                 outputDefinition: PendingDefinitions.get_Output.Value,
                 errorTypes: new List<IType>() {
-                    new TypeReference(new Lazy<IType>(() => StructDefinitions.error.Value)),
-                    new TypeReference(new Lazy<IType>(() => StructDefinitions.unauthenticated.Value)),
-                    new TypeReference(new Lazy<IType>(() => StructDefinitions.unauthorized.Value)),
-                    new TypeReference(new Lazy<IType>(() => StructDefinitions.notFound.Value)),
-                    new TypeReference(new Lazy<IType>(() => StructDefinitions.alreadyInDesiredState.Value))
+                    new TypeReference(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.error.Value)),
+                    new TypeReference(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.unauthenticated.Value)),
+                    new TypeReference(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.unauthorized.Value)),
+                    new TypeReference(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.notFound.Value)),
+                    new TypeReference(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.alreadyInDesiredState.Value))
                 },
                 invocationConfig: _invocationConfig,
                 progress: _progress);
@@ -172,11 +172,11 @@ namespace evteto.appliance.update {
                 inputDefinition: PendingDefinitions.get_Input.Value,
                 outputDefinition: PendingDefinitions.get_Output.Value,
                 errorTypes: new List<IType>() {
-                    new TypeReference(new Lazy<IType>(() => StructDefinitions.error.Value)),
-                    new TypeReference(new Lazy<IType>(() => StructDefinitions.unauthenticated.Value)),
-                    new TypeReference(new Lazy<IType>(() => StructDefinitions.unauthorized.Value)),
-                    new TypeReference(new Lazy<IType>(() => StructDefinitions.notFound.Value)),
-                    new TypeReference(new Lazy<IType>(() => StructDefinitions.alreadyInDesiredState.Value))
+                    new TypeReference(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.error.Value)),
+                    new TypeReference(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.unauthenticated.Value)),
+                    new TypeReference(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.unauthorized.Value)),
+                    new TypeReference(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.notFound.Value)),
+                    new TypeReference(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.alreadyInDesiredState.Value))
                 },
                 invocationConfig: _invocationConfig,
                 progress: _progress);
@@ -208,12 +208,12 @@ namespace evteto.appliance.update {
                 inputDefinition: PendingDefinitions.getPrecheckResultInput.Value,
                 outputDefinition: PendingDefinitions.getPrecheckResultOutput.Value,
                 errorTypes: new List<IType>() {
-                    new TypeReference(new Lazy<IType>(() => StructDefinitions.error.Value)),
-                    new TypeReference(new Lazy<IType>(() => StructDefinitions.unauthenticated.Value)),
-                    new TypeReference(new Lazy<IType>(() => StructDefinitions.unauthorized.Value)),
-                    new TypeReference(new Lazy<IType>(() => StructDefinitions.notFound.Value)),
-                    new TypeReference(new Lazy<IType>(() => StructDefinitions.alreadyInDesiredState.Value)),
-                    new TypeReference(new Lazy<IType>(() => StructDefinitions.notAllowedInCurrentState.Value))
+                    new TypeReference(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.error.Value)),
+                    new TypeReference(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.unauthenticated.Value)),
+                    new TypeReference(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.unauthorized.Value)),
+                    new TypeReference(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.notFound.Value)),
+                    new TypeReference(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.alreadyInDesiredState.Value)),
+                    new TypeReference(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.notAllowedInCurrentState.Value))
                 },
                 invocationConfig: _invocationConfig,
                 progress: _progress);
@@ -243,12 +243,12 @@ namespace evteto.appliance.update {
                 inputDefinition: PendingDefinitions.getPrecheckResultInput.Value,
                 outputDefinition: PendingDefinitions.getPrecheckResultOutput.Value,
                 errorTypes: new List<IType>() {
-                    new TypeReference(new Lazy<IType>(() => StructDefinitions.error.Value)),
-                    new TypeReference(new Lazy<IType>(() => StructDefinitions.unauthenticated.Value)),
-                    new TypeReference(new Lazy<IType>(() => StructDefinitions.unauthorized.Value)),
-                    new TypeReference(new Lazy<IType>(() => StructDefinitions.notFound.Value)),
-                    new TypeReference(new Lazy<IType>(() => StructDefinitions.alreadyInDesiredState.Value)),
-                    new TypeReference(new Lazy<IType>(() => StructDefinitions.notAllowedInCurrentState.Value))
+                    new TypeReference(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.error.Value)),
+                    new TypeReference(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.unauthenticated.Value)),
+                    new TypeReference(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.unauthorized.Value)),
+                    new TypeReference(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.notFound.Value)),
+                    new TypeReference(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.alreadyInDesiredState.Value)),
+                    new TypeReference(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.notAllowedInCurrentState.Value))
                 },
                 invocationConfig: _invocationConfig,
                 progress: _progress);
@@ -277,13 +277,13 @@ namespace evteto.appliance.update {
                 inputDefinition: PendingDefinitions.stageInput.Value,
                 outputDefinition: PendingDefinitions.stageOutput.Value,
                 errorTypes: new List<IType>() {
-                    new TypeReference(new Lazy<IType>(() => StructDefinitions.error.Value)),
-                    new TypeReference(new Lazy<IType>(() => StructDefinitions.unauthenticated.Value)),
-                    new TypeReference(new Lazy<IType>(() => StructDefinitions.unauthorized.Value)),
-                    new TypeReference(new Lazy<IType>(() => StructDefinitions.notFound.Value)),
-                    new TypeReference(new Lazy<IType>(() => StructDefinitions.alreadyInDesiredState.Value)),
-                    new TypeReference(new Lazy<IType>(() => StructDefinitions.alreadyExists.Value)),
-                    new TypeReference(new Lazy<IType>(() => StructDefinitions.notAllowedInCurrentState.Value))
+                    new TypeReference(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.error.Value)),
+                    new TypeReference(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.unauthenticated.Value)),
+                    new TypeReference(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.unauthorized.Value)),
+                    new TypeReference(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.notFound.Value)),
+                    new TypeReference(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.alreadyInDesiredState.Value)),
+                    new TypeReference(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.alreadyExists.Value)),
+                    new TypeReference(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.notAllowedInCurrentState.Value))
                 },
                 invocationConfig: _invocationConfig,
                 progress: _progress);
@@ -312,13 +312,13 @@ namespace evteto.appliance.update {
                 inputDefinition: PendingDefinitions.stageInput.Value,
                 outputDefinition: PendingDefinitions.stageOutput.Value,
                 errorTypes: new List<IType>() {
-                    new TypeReference(new Lazy<IType>(() => StructDefinitions.error.Value)),
-                    new TypeReference(new Lazy<IType>(() => StructDefinitions.unauthenticated.Value)),
-                    new TypeReference(new Lazy<IType>(() => StructDefinitions.unauthorized.Value)),
-                    new TypeReference(new Lazy<IType>(() => StructDefinitions.notFound.Value)),
-                    new TypeReference(new Lazy<IType>(() => StructDefinitions.alreadyInDesiredState.Value)),
-                    new TypeReference(new Lazy<IType>(() => StructDefinitions.alreadyExists.Value)),
-                    new TypeReference(new Lazy<IType>(() => StructDefinitions.notAllowedInCurrentState.Value))
+                    new TypeReference(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.error.Value)),
+                    new TypeReference(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.unauthenticated.Value)),
+                    new TypeReference(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.unauthorized.Value)),
+                    new TypeReference(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.notFound.Value)),
+                    new TypeReference(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.alreadyInDesiredState.Value)),
+                    new TypeReference(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.alreadyExists.Value)),
+                    new TypeReference(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.notAllowedInCurrentState.Value))
                 },
                 invocationConfig: _invocationConfig,
                 progress: _progress);
@@ -349,12 +349,12 @@ namespace evteto.appliance.update {
                 inputDefinition: PendingDefinitions.validateInput.Value,
                 outputDefinition: PendingDefinitions.validateOutput.Value,
                 errorTypes: new List<IType>() {
-                    new TypeReference(new Lazy<IType>(() => StructDefinitions.error.Value)),
-                    new TypeReference(new Lazy<IType>(() => StructDefinitions.unauthenticated.Value)),
-                    new TypeReference(new Lazy<IType>(() => StructDefinitions.unauthorized.Value)),
-                    new TypeReference(new Lazy<IType>(() => StructDefinitions.notFound.Value)),
-                    new TypeReference(new Lazy<IType>(() => StructDefinitions.alreadyInDesiredState.Value)),
-                    new TypeReference(new Lazy<IType>(() => StructDefinitions.notAllowedInCurrentState.Value))
+                    new TypeReference(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.error.Value)),
+                    new TypeReference(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.unauthenticated.Value)),
+                    new TypeReference(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.unauthorized.Value)),
+                    new TypeReference(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.notFound.Value)),
+                    new TypeReference(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.alreadyInDesiredState.Value)),
+                    new TypeReference(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.notAllowedInCurrentState.Value))
                 },
                 invocationConfig: _invocationConfig,
                 progress: _progress);
@@ -384,12 +384,12 @@ namespace evteto.appliance.update {
                 inputDefinition: PendingDefinitions.validateInput.Value,
                 outputDefinition: PendingDefinitions.validateOutput.Value,
                 errorTypes: new List<IType>() {
-                    new TypeReference(new Lazy<IType>(() => StructDefinitions.error.Value)),
-                    new TypeReference(new Lazy<IType>(() => StructDefinitions.unauthenticated.Value)),
-                    new TypeReference(new Lazy<IType>(() => StructDefinitions.unauthorized.Value)),
-                    new TypeReference(new Lazy<IType>(() => StructDefinitions.notFound.Value)),
-                    new TypeReference(new Lazy<IType>(() => StructDefinitions.alreadyInDesiredState.Value)),
-                    new TypeReference(new Lazy<IType>(() => StructDefinitions.notAllowedInCurrentState.Value))
+                    new TypeReference(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.error.Value)),
+                    new TypeReference(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.unauthenticated.Value)),
+                    new TypeReference(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.unauthorized.Value)),
+                    new TypeReference(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.notFound.Value)),
+                    new TypeReference(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.alreadyInDesiredState.Value)),
+                    new TypeReference(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.notAllowedInCurrentState.Value))
                 },
                 invocationConfig: _invocationConfig,
                 progress: _progress);
@@ -417,12 +417,12 @@ namespace evteto.appliance.update {
                 inputDefinition: PendingDefinitions.installInput.Value,
                 outputDefinition: PendingDefinitions.installOutput.Value,
                 errorTypes: new List<IType>() {
-                    new TypeReference(new Lazy<IType>(() => StructDefinitions.error.Value)),
-                    new TypeReference(new Lazy<IType>(() => StructDefinitions.unauthenticated.Value)),
-                    new TypeReference(new Lazy<IType>(() => StructDefinitions.unauthorized.Value)),
-                    new TypeReference(new Lazy<IType>(() => StructDefinitions.notFound.Value)),
-                    new TypeReference(new Lazy<IType>(() => StructDefinitions.alreadyInDesiredState.Value)),
-                    new TypeReference(new Lazy<IType>(() => StructDefinitions.notAllowedInCurrentState.Value))
+                    new TypeReference(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.error.Value)),
+                    new TypeReference(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.unauthenticated.Value)),
+                    new TypeReference(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.unauthorized.Value)),
+                    new TypeReference(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.notFound.Value)),
+                    new TypeReference(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.alreadyInDesiredState.Value)),
+                    new TypeReference(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.notAllowedInCurrentState.Value))
                 },
                 invocationConfig: _invocationConfig,
                 progress: _progress);
@@ -450,12 +450,12 @@ namespace evteto.appliance.update {
                 inputDefinition: PendingDefinitions.installInput.Value,
                 outputDefinition: PendingDefinitions.installOutput.Value,
                 errorTypes: new List<IType>() {
-                    new TypeReference(new Lazy<IType>(() => StructDefinitions.error.Value)),
-                    new TypeReference(new Lazy<IType>(() => StructDefinitions.unauthenticated.Value)),
-                    new TypeReference(new Lazy<IType>(() => StructDefinitions.unauthorized.Value)),
-                    new TypeReference(new Lazy<IType>(() => StructDefinitions.notFound.Value)),
-                    new TypeReference(new Lazy<IType>(() => StructDefinitions.alreadyInDesiredState.Value)),
-                    new TypeReference(new Lazy<IType>(() => StructDefinitions.notAllowedInCurrentState.Value))
+                    new TypeReference(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.error.Value)),
+                    new TypeReference(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.unauthenticated.Value)),
+                    new TypeReference(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.unauthorized.Value)),
+                    new TypeReference(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.notFound.Value)),
+                    new TypeReference(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.alreadyInDesiredState.Value)),
+                    new TypeReference(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.notAllowedInCurrentState.Value))
                 },
                 invocationConfig: _invocationConfig,
                 progress: _progress);
@@ -484,12 +484,12 @@ namespace evteto.appliance.update {
                 inputDefinition: PendingDefinitions.stageAndInstallInput.Value,
                 outputDefinition: PendingDefinitions.stageAndInstallOutput.Value,
                 errorTypes: new List<IType>() {
-                    new TypeReference(new Lazy<IType>(() => StructDefinitions.error.Value)),
-                    new TypeReference(new Lazy<IType>(() => StructDefinitions.unauthenticated.Value)),
-                    new TypeReference(new Lazy<IType>(() => StructDefinitions.unauthorized.Value)),
-                    new TypeReference(new Lazy<IType>(() => StructDefinitions.notFound.Value)),
-                    new TypeReference(new Lazy<IType>(() => StructDefinitions.alreadyInDesiredState.Value)),
-                    new TypeReference(new Lazy<IType>(() => StructDefinitions.notAllowedInCurrentState.Value))
+                    new TypeReference(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.error.Value)),
+                    new TypeReference(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.unauthenticated.Value)),
+                    new TypeReference(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.unauthorized.Value)),
+                    new TypeReference(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.notFound.Value)),
+                    new TypeReference(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.alreadyInDesiredState.Value)),
+                    new TypeReference(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.notAllowedInCurrentState.Value))
                 },
                 invocationConfig: _invocationConfig,
                 progress: _progress);
@@ -518,12 +518,12 @@ namespace evteto.appliance.update {
                 inputDefinition: PendingDefinitions.stageAndInstallInput.Value,
                 outputDefinition: PendingDefinitions.stageAndInstallOutput.Value,
                 errorTypes: new List<IType>() {
-                    new TypeReference(new Lazy<IType>(() => StructDefinitions.error.Value)),
-                    new TypeReference(new Lazy<IType>(() => StructDefinitions.unauthenticated.Value)),
-                    new TypeReference(new Lazy<IType>(() => StructDefinitions.unauthorized.Value)),
-                    new TypeReference(new Lazy<IType>(() => StructDefinitions.notFound.Value)),
-                    new TypeReference(new Lazy<IType>(() => StructDefinitions.alreadyInDesiredState.Value)),
-                    new TypeReference(new Lazy<IType>(() => StructDefinitions.notAllowedInCurrentState.Value))
+                    new TypeReference(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.error.Value)),
+                    new TypeReference(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.unauthenticated.Value)),
+                    new TypeReference(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.unauthorized.Value)),
+                    new TypeReference(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.notFound.Value)),
+                    new TypeReference(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.alreadyInDesiredState.Value)),
+                    new TypeReference(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.notAllowedInCurrentState.Value))
                 },
                 invocationConfig: _invocationConfig,
                 progress: _progress);

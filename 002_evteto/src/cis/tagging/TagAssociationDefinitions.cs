@@ -15,9 +15,9 @@ namespace evteto.cis.tagging {
             Dictionary<String, IType> fields = new Dictionary<String, IType>(2);
             fields.Add("success", new BooleanType());
             // Element type is wrapped in TypeReferenceImpl over a Lazy so that reading batchResult
-            // does not force StructDefinitions.localizableMessage to be built. The reference is
+            // does not force evteto.vapi.std.StructDefinitions.localizableMessage to be built. The reference is
             // resolved only when the element type is needed.
-            fields.Add("error_messages", new ListType(new TypeReferenceImpl(new Lazy<IType>(() => StructDefinitions.localizableMessage.Value))));
+            fields.Add("error_messages", new ListType(new TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.StructDefinitions.localizableMessage.Value))));
             // Named structs bind to their TagAssociationTypes class so values convert to typed
             // objects. No constraint validators are attached, and the false flag is passed
             // unchanged to every struct here.
@@ -30,19 +30,19 @@ namespace evteto.cis.tagging {
             fields.Add("tag_id", new IdType("com.evteto.cis.tagging.Tag"));
             // Object ids use the shared dynamicID struct rather than a plain id, because attached
             // objects can be of any managed type.
-            fields.Add("object_ids", new ListType(new TypeReferenceImpl(new Lazy<IType>(() => StructDefinitions.dynamicID.Value))));
+            fields.Add("object_ids", new ListType(new TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.StructDefinitions.dynamicID.Value))));
             return new StructType("com.evteto.cis.tagging.tag_association.tag_to_objects", fields, typeof(TagAssociationTypes.TagToObjects), (List<ConstraintValidator>) null, false, (List<String>) null);
         });
         public static Lazy<StructType> objectToTags = new Lazy<StructType>(() => {
             Dictionary<String, IType> fields = new Dictionary<String, IType>(2);
-            fields.Add("object_id", new TypeReferenceImpl(new Lazy<IType>(() => StructDefinitions.dynamicID.Value)));
+            fields.Add("object_id", new TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.StructDefinitions.dynamicID.Value)));
             fields.Add("tag_ids", new ListType(new IdType("com.evteto.cis.tagging.Tag")));
             return new StructType("com.evteto.cis.tagging.tag_association.object_to_tags", fields, typeof(TagAssociationTypes.ObjectToTags), (List<ConstraintValidator>) null, false, (List<String>) null);
         });
         public static Lazy<StructType> attachInput = new Lazy<StructType>(() => {
             Dictionary<String, IType> fields = new Dictionary<String, IType>(2);
             fields.Add("tag_id", new IdType("com.evteto.cis.tagging.Tag"));
-            fields.Add("object_id", new TypeReferenceImpl(new Lazy<IType>(() => StructDefinitions.dynamicID.Value)));
+            fields.Add("object_id", new TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.StructDefinitions.dynamicID.Value)));
             // Operation inputs all use the struct name "operation-input" and bind to StructValue,
             // not a typed class. An input is told apart by its fields, and the wire names must
             // match the service's parameter names exactly.
@@ -55,7 +55,7 @@ namespace evteto.cis.tagging {
         });
         public static Lazy<StructType> attachMultipleTagsToObjectInput = new Lazy<StructType>(() => {
             Dictionary<String, IType> fields = new Dictionary<String, IType>(2);
-            fields.Add("object_id", new TypeReferenceImpl(new Lazy<IType>(() => StructDefinitions.dynamicID.Value)));
+            fields.Add("object_id", new TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.StructDefinitions.dynamicID.Value)));
             fields.Add("tag_ids", new ListType(new IdType("com.evteto.cis.tagging.Tag")));
             return new StructType("operation-input", fields, typeof(StructValue), (List<ConstraintValidator>) null, false, (List<String>) null);
         });
@@ -67,7 +67,7 @@ namespace evteto.cis.tagging {
         public static Lazy<StructType> attachTagToMultipleObjectsInput = new Lazy<StructType>(() => {
             Dictionary<String, IType> fields = new Dictionary<String, IType>(2);
             fields.Add("tag_id", new IdType("com.evteto.cis.tagging.Tag"));
-            fields.Add("object_ids", new ListType(new TypeReferenceImpl(new Lazy<IType>(() => StructDefinitions.dynamicID.Value))));
+            fields.Add("object_ids", new ListType(new TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.StructDefinitions.dynamicID.Value))));
             return new StructType("operation-input", fields, typeof(StructValue), (List<ConstraintValidator>) null, false, (List<String>) null);
         });
         public static Lazy<IType> attachTagToMultipleObjectsOutput = new Lazy<IType>(() => {
@@ -76,7 +76,7 @@ namespace evteto.cis.tagging {
         public static Lazy<StructType> detachInput = new Lazy<StructType>(() => {
             Dictionary<String, IType> fields = new Dictionary<String, IType>(2);
             fields.Add("tag_id", new IdType("com.evteto.cis.tagging.Tag"));
-            fields.Add("object_id", new TypeReferenceImpl(new Lazy<IType>(() => StructDefinitions.dynamicID.Value)));
+            fields.Add("object_id", new TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.StructDefinitions.dynamicID.Value)));
             return new StructType("operation-input", fields, typeof(StructValue), (List<ConstraintValidator>) null, false, (List<String>) null);
         });
         public static Lazy<IType> detachOutput = new Lazy<IType>(() => {
@@ -84,7 +84,7 @@ namespace evteto.cis.tagging {
         });
         public static Lazy<StructType> detachMultipleTagsFromObjectInput = new Lazy<StructType>(() => {
             Dictionary<String, IType> fields = new Dictionary<String, IType>(2);
-            fields.Add("object_id", new TypeReferenceImpl(new Lazy<IType>(() => StructDefinitions.dynamicID.Value)));
+            fields.Add("object_id", new TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.StructDefinitions.dynamicID.Value)));
             fields.Add("tag_ids", new ListType(new IdType("com.evteto.cis.tagging.Tag")));
             return new StructType("operation-input", fields, typeof(StructValue), (List<ConstraintValidator>) null, false, (List<String>) null);
         });
@@ -94,7 +94,7 @@ namespace evteto.cis.tagging {
         public static Lazy<StructType> detachTagFromMultipleObjectsInput = new Lazy<StructType>(() => {
             Dictionary<String, IType> fields = new Dictionary<String, IType>(2);
             fields.Add("tag_id", new IdType("com.evteto.cis.tagging.Tag"));
-            fields.Add("object_ids", new ListType(new TypeReferenceImpl(new Lazy<IType>(() => StructDefinitions.dynamicID.Value))));
+            fields.Add("object_ids", new ListType(new TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.StructDefinitions.dynamicID.Value))));
             return new StructType("operation-input", fields, typeof(StructValue), (List<ConstraintValidator>) null, false, (List<String>) null);
         });
         public static Lazy<IType> detachTagFromMultipleObjectsOutput = new Lazy<IType>(() => {
@@ -110,7 +110,7 @@ namespace evteto.cis.tagging {
         public static Lazy<IType> listAttachedObjectsOutput = new Lazy<IType>(() => {
             // Returns the bare list of object ids, with no tag id, because the input names only
             // one tag.
-            return new ListType(new TypeReferenceImpl(new Lazy<IType>(() => StructDefinitions.dynamicID.Value)));
+            return new ListType(new TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.StructDefinitions.dynamicID.Value)));
         });
         public static Lazy<StructType> listAttachedObjectsOnTagsInput = new Lazy<StructType>(() => {
             Dictionary<String, IType> fields = new Dictionary<String, IType>(1);
@@ -125,7 +125,7 @@ namespace evteto.cis.tagging {
         });
         public static Lazy<StructType> listAttachedTagsInput = new Lazy<StructType>(() => {
             Dictionary<String, IType> fields = new Dictionary<String, IType>(1);
-            fields.Add("object_id", new TypeReferenceImpl(new Lazy<IType>(() => StructDefinitions.dynamicID.Value)));
+            fields.Add("object_id", new TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.StructDefinitions.dynamicID.Value)));
             return new StructType("operation-input", fields, typeof(StructValue), (List<ConstraintValidator>) null, false, (List<String>) null);
         });
         public static Lazy<IType> listAttachedTagsOutput = new Lazy<IType>(() => {
@@ -133,7 +133,7 @@ namespace evteto.cis.tagging {
         });
         public static Lazy<StructType> listAttachedTagsOnObjectsInput = new Lazy<StructType>(() => {
             Dictionary<String, IType> fields = new Dictionary<String, IType>(1);
-            fields.Add("object_ids", new ListType(new TypeReferenceImpl(new Lazy<IType>(() => StructDefinitions.dynamicID.Value))));
+            fields.Add("object_ids", new ListType(new TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.StructDefinitions.dynamicID.Value))));
             return new StructType("operation-input", fields, typeof(StructValue), (List<ConstraintValidator>) null, false, (List<String>) null);
         });
         public static Lazy<IType> listAttachedTagsOnObjectsOutput = new Lazy<IType>(() => {
@@ -143,7 +143,7 @@ namespace evteto.cis.tagging {
         });
         public static Lazy<StructType> listAttachableTagsInput = new Lazy<StructType>(() => {
             Dictionary<String, IType> fields = new Dictionary<String, IType>(1);
-            fields.Add("object_id", new TypeReferenceImpl(new Lazy<IType>(() => StructDefinitions.dynamicID.Value)));
+            fields.Add("object_id", new TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.StructDefinitions.dynamicID.Value)));
             return new StructType("operation-input", fields, typeof(StructValue), (List<ConstraintValidator>) null, false, (List<String>) null);
         });
         public static Lazy<IType> listAttachableTagsOutput = new Lazy<IType>(() => {

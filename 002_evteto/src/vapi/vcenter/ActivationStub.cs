@@ -46,10 +46,8 @@ public class ActivationStub : evteto.vapi.bindings.Stub, evteto.vapi.vcenter.Act
         System.Collections.Generic.List<evteto.vapi.bindings.type.IType> __errors
             = new System.Collections.Generic.List<evteto.vapi.bindings.type.IType>() {
           new evteto.vapi.bindings.type.TypeReferenceImpl(new System.Lazy<evteto.vapi.bindings.type.IType>(() => evteto.vapi.std.errors.StructDefinitions.notFound.Value)),new evteto.vapi.bindings.type.TypeReferenceImpl(new System.Lazy<evteto.vapi.bindings.type.IType>(() => evteto.vapi.std.errors.StructDefinitions.notAllowedInCurrentState.Value)),new evteto.vapi.bindings.type.TypeReferenceImpl(new System.Lazy<evteto.vapi.bindings.type.IType>(() => evteto.vapi.std.errors.StructDefinitions.unauthorized.Value)),new evteto.vapi.bindings.type.TypeReferenceImpl(new System.Lazy<evteto.vapi.bindings.type.IType>(() => evteto.vapi.std.errors.StructDefinitions.unauthenticated.Value)),new evteto.vapi.bindings.type.TypeReferenceImpl(new System.Lazy<evteto.vapi.bindings.type.IType>(() => evteto.vapi.std.errors.StructDefinitions.serviceUnavailable.Value)),        };
-        // The result is discarded because cancel returns VoidType; the call is still needed for
-        // its side effect and error mapping.
-        evteto.vapi.bindings.MethodResult __result = 
-          this.InvokeMethod<evteto.vapi.bindings.VoidType>(
+        // Cancel returns nothing; the call is still needed for its side effect and error mapping.
+        this.InvokeMethod<object>(
               new evteto.vapi.core.MethodIdentifier(interfaceId, "cancel"), 
               __methodInput, evteto.vapi.vcenter.ActivationDefinitions.cancelInput.Value, evteto.vapi.vcenter.ActivationDefinitions.cancelOutput.Value, __errors, _invocationConfig, _progress);
     }
@@ -78,7 +76,7 @@ new evteto.vapi.bindings.type.TypeReferenceImpl(new System.Lazy<evteto.vapi.bind
 new evteto.vapi.bindings.type.TypeReferenceImpl(new System.Lazy<evteto.vapi.bindings.type.IType>(() => evteto.vapi.std.errors.StructDefinitions.unauthenticated.Value)),
 new evteto.vapi.bindings.type.TypeReferenceImpl(new System.Lazy<evteto.vapi.bindings.type.IType>(() => evteto.vapi.std.errors.StructDefinitions.serviceUnavailable.Value)),        };
         Task __result = 
-         this.InvokeMethodAsync<evteto.vapi.bindings.VoidType>(
+         this.InvokeMethodAsync<object>(
              new evteto.vapi.core.MethodIdentifier(interfaceId, "cancel"), 
              __methodInput, evteto.vapi.vcenter.ActivationDefinitions.cancelInput.Value, evteto.vapi.vcenter.ActivationDefinitions.cancelOutput.Value, __errors, _invocationConfig, _progress);
 

@@ -1,7 +1,6 @@
 #pragma warning disable 1591
 
 namespace evteto.vapi.vcenter {
-using vthrow = evteto.vapi.bindings.TypeConverter.Throw;
 
 
 

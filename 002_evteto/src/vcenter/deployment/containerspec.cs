@@ -3,7 +3,6 @@
 namespace evteto.vcenter.deployment {
 
     using System;
-    using vthrow = evteto.vapi.bindings.TypeConverter.Throw;
 
     /// <summary>
     /// This structure specifies how to connect to a container.

@@ -4,7 +4,6 @@ namespace evteto.vcenter.deployment {
 
     using System;
     using System.Collections.Generic;
-    using vthrow = evteto.vapi.bindings.TypeConverter.Throw;
 
 
     /// <summary>

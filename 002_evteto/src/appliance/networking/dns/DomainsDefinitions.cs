@@ -15,7 +15,6 @@ using evteto.vapi.lib.constants;
 using evteto.vapi.lib.connect;
 
 using evteto.vapi.bindings.client;
-using Newtonsoft.Json.Linq;
 using evteto.vapi.rest;
 
 

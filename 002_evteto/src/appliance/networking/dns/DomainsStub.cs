@@ -18,7 +18,6 @@ using evteto.vapi.std.errors;
 
 using evteto.vapi.bindings.client;
 using System.Threading.Tasks;
-using Newtonsoft.Json.Linq;
 using evteto.vapi.rest;
 
 
@@ -50,7 +49,7 @@ public class DomainsStub : evteto.vapi.bindings.Stub, Domains {
                                       new TypeReferenceImpl(new Lazy<IType>(() => {
                     // The only error type declared is the standard error struct, resolved lazily
                     // so it is built on first use.
-                    return StructDefinitions.error.Value;
+                    return evteto.vapi.std.errors.StructDefinitions.error.Value;
                 })),
                                   },
                                   _invocationConfig, _progress);
@@ -71,7 +70,7 @@ public class DomainsStub : evteto.vapi.bindings.Stub, Domains {
                                               builder, DomainsDefinitions.add_Input.Value, DomainsDefinitions.add_Output.Value,
                                               new List<IType>() {
                                       new TypeReferenceImpl(new Lazy<IType>(() => {
-                    return StructDefinitions.error.Value;
+                    return evteto.vapi.std.errors.StructDefinitions.error.Value;
                 })),
                                   },
                                   _invocationConfig, _progress);
@@ -93,7 +92,7 @@ public class DomainsStub : evteto.vapi.bindings.Stub, Domains {
                                   builder, DomainsDefinitions.set_Input.Value, DomainsDefinitions.set_Output.Value,
                                   new List<IType>() {
                                       new TypeReferenceImpl(new Lazy<IType>(() => {
-                    return StructDefinitions.error.Value;
+                    return evteto.vapi.std.errors.StructDefinitions.error.Value;
                 })),
                                   },
                                   _invocationConfig, _progress);
@@ -111,7 +110,7 @@ public class DomainsStub : evteto.vapi.bindings.Stub, Domains {
                                               builder, DomainsDefinitions.set_Input.Value, DomainsDefinitions.set_Output.Value,
                                               new List<IType>() {
                                       new TypeReferenceImpl(new Lazy<IType>(() => {
-                    return StructDefinitions.error.Value;
+                    return evteto.vapi.std.errors.StructDefinitions.error.Value;
                 })),
                                   },
                                   _invocationConfig, _progress);
@@ -134,7 +133,7 @@ public class DomainsStub : evteto.vapi.bindings.Stub, Domains {
                                   builder, DomainsDefinitions.listInput.Value, DomainsDefinitions.listOutput.Value,
                                   new List<IType>() {
                                       new TypeReferenceImpl(new Lazy<IType>(() => {
-                    return StructDefinitions.error.Value;
+                    return evteto.vapi.std.errors.StructDefinitions.error.Value;
                 })),
                                   },
                                   _invocationConfig, _progress);
@@ -154,7 +153,7 @@ public class DomainsStub : evteto.vapi.bindings.Stub, Domains {
                                   builder, DomainsDefinitions.listInput.Value, DomainsDefinitions.listOutput.Value,
                                   new List<IType>() {
                                       new TypeReferenceImpl(new Lazy<IType>(() => {
-                    return StructDefinitions.error.Value;
+                    return evteto.vapi.std.errors.StructDefinitions.error.Value;
                 })),
                                   },
                                   _invocationConfig, _progress);
