@@ -14,6 +14,7 @@ namespace StandIns
             string user = args.Length > 1 ? args[1] : "admin";
             string password = args.Length > 2 ? args[2] : "secret";
             // one line a stand-in: start it on port + its offset with user and password, print its address
+            Console.WriteLine("appliance REST: {0}", new ApplianceService(port, user, password).Address);
             Console.WriteLine("storage-health SOAP: {0}", new HealthService(port + 2).Address);
             Console.WriteLine("stand-ins running for {0}", user);
             Thread.Sleep(Timeout.Infinite);
