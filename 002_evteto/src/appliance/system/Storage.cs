@@ -16,11 +16,11 @@ namespace evteto.appliance.system {
     public interface Storage : evteto.vapi.bindings.IService {
         List<StorageTypes.StorageMapping> List();
         List<StorageTypes.StorageMapping> List(System.Action<Progress> _progress, InvocationConfig _invocationConfig);
-        async Task<List<StorageTypes.StorageMapping>> ListAsync();
-        async Task<List<StorageTypes.StorageMapping>> ListAsync(System.Action<Progress> _progress, InvocationConfig _invocationConfig);
+        Task<List<StorageTypes.StorageMapping>> ListAsync();
+        Task<List<StorageTypes.StorageMapping>> ListAsync(System.Action<Progress> _progress, InvocationConfig _invocationConfig);
         void Resize();
         void Resize(System.Action<Progress> _progress, InvocationConfig _invocationConfig);
-        async Task ResizeAsync();
-        async Task ResizeAsync(System.Action<Progress> _progress, InvocationConfig _invocationConfig);
+        Task ResizeAsync();
+        Task ResizeAsync(System.Action<Progress> _progress, InvocationConfig _invocationConfig);
     }
 }

@@ -16,7 +16,7 @@ namespace evteto.appliance.system {
     public interface Time : evteto.vapi.bindings.IService {
         TimeTypes.SystemTimeStruct Get();
         TimeTypes.SystemTimeStruct Get(System.Action<Progress> _progress, InvocationConfig _invocationConfig);
-        async Task<TimeTypes.SystemTimeStruct> GetAsync();
-        async Task<TimeTypes.SystemTimeStruct> GetAsync(System.Action<Progress> _progress, InvocationConfig _invocationConfig);
+        Task<TimeTypes.SystemTimeStruct> GetAsync();
+        Task<TimeTypes.SystemTimeStruct> GetAsync(System.Action<Progress> _progress, InvocationConfig _invocationConfig);
     }
 }

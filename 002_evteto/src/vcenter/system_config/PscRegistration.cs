@@ -6,6 +6,7 @@ namespace evteto.vcenter.system_config {
     using evteto.vapi.bindings.type;
     using evteto.vapi.core;
     using evteto.vapi.std;
+    using evteto.vcenter.deployment;
 
     /// <summary>
     /// The <code>PscRegistration</code> interface of service <code>com.evteto.vcenter.system_config.psc_registration</code>; <seealso cref="PscRegistrationStub"></seealso> implements it.

@@ -1,4 +1,5 @@
 namespace evteto.vcenter.vm.guest {
+    using evteto.vcenter.vm.guest;
     using System;
     using System.Collections.Generic;
     using bindings = evteto.vapi.bindings;
