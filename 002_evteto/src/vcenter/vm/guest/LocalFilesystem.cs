@@ -1,5 +1,4 @@
 namespace evteto.vcenter.vm.guest {
-    using evteto.vcenter.vm.guest;
     using System;
     using System.Collections.Generic;
     using bindings = evteto.vapi.bindings;
