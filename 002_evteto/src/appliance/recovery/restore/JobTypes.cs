@@ -354,6 +354,10 @@ namespace evteto.appliance.recovery.restore {
 
             public enum Values {
                 _UNKNOWN,
+                FAILED,
+                INPROGRESS,
+                NONE,
+                SUCCEEDED,
             }
 
             private readonly Values enumValue;
@@ -362,7 +366,11 @@ namespace evteto.appliance.recovery.restore {
                 this.enumValue = enumValue;
             }
 
-            private static readonly BackupRestoreProcessState[] VALUES = new BackupRestoreProcessState[] {};
+            public static readonly BackupRestoreProcessState FAILED = new BackupRestoreProcessState("FAILED", Values.FAILED);
+            public static readonly BackupRestoreProcessState INPROGRESS = new BackupRestoreProcessState("INPROGRESS", Values.INPROGRESS);
+            public static readonly BackupRestoreProcessState NONE = new BackupRestoreProcessState("NONE", Values.NONE);
+            public static readonly BackupRestoreProcessState SUCCEEDED = new BackupRestoreProcessState("SUCCEEDED", Values.SUCCEEDED);
+            private static readonly BackupRestoreProcessState[] VALUES = new BackupRestoreProcessState[] {FAILED, INPROGRESS, NONE, SUCCEEDED};
             private static readonly Dictionary<string, BackupRestoreProcessState> NAME_TO_VALUE_MAP = ApiEnumeration<JobTypes.BackupRestoreProcessState>.BuildNameMap<BackupRestoreProcessState>(VALUES);
 
             public static BackupRestoreProcessState[] GetValues() {
@@ -396,6 +404,12 @@ namespace evteto.appliance.recovery.restore {
 
             public enum Values {
                 _UNKNOWN,
+                FTP,
+                HTTP,
+                FTPS,
+                HTTPS,
+                PATH,
+                SCP,
             }
 
             private readonly Values enumValue;
@@ -404,7 +418,13 @@ namespace evteto.appliance.recovery.restore {
                 this.enumValue = enumValue;
             }
 
-            private static readonly LocationType[] VALUES = new LocationType[] {};
+            public static readonly LocationType FTP = new LocationType("FTP", Values.FTP);
+            public static readonly LocationType HTTP = new LocationType("HTTP", Values.HTTP);
+            public static readonly LocationType FTPS = new LocationType("FTPS", Values.FTPS);
+            public static readonly LocationType HTTPS = new LocationType("HTTPS", Values.HTTPS);
+            public static readonly LocationType PATH = new LocationType("PATH", Values.PATH);
+            public static readonly LocationType SCP = new LocationType("SCP", Values.SCP);
+            private static readonly LocationType[] VALUES = new LocationType[] {FTP, HTTP, FTPS, HTTPS, PATH, SCP};
             private static readonly Dictionary<string, LocationType> NAME_TO_VALUE_MAP = ApiEnumeration<JobTypes.LocationType>.BuildNameMap<LocationType>(VALUES);
 
             public static LocationType[] GetValues() {
@@ -438,6 +458,9 @@ namespace evteto.appliance.recovery.restore {
 
             public enum Values {
                 _UNKNOWN,
+                FAIL,
+                WARNING,
+                OK,
             }
 
             private readonly Values enumValue;
@@ -446,7 +469,10 @@ namespace evteto.appliance.recovery.restore {
                 this.enumValue = enumValue;
             }
 
-            private static readonly ReturnStatus[] VALUES = new ReturnStatus[] {};
+            public static readonly ReturnStatus FAIL = new ReturnStatus("FAIL", Values.FAIL);
+            public static readonly ReturnStatus WARNING = new ReturnStatus("WARNING", Values.WARNING);
+            public static readonly ReturnStatus OK = new ReturnStatus("OK", Values.OK);
+            private static readonly ReturnStatus[] VALUES = new ReturnStatus[] {FAIL, WARNING, OK};
             private static readonly Dictionary<string, ReturnStatus> NAME_TO_VALUE_MAP = ApiEnumeration<JobTypes.ReturnStatus>.BuildNameMap<ReturnStatus>(VALUES);
 
             public static ReturnStatus[] GetValues() {

@@ -424,6 +424,8 @@ namespace evteto.vcenter.vm.hardware {
 
             public enum Values {
                 _UNKNOWN,
+                BIOS,
+                EFI,
             }
 
             private readonly Values enumValue;
@@ -432,7 +434,9 @@ namespace evteto.vcenter.vm.hardware {
                 this.enumValue = enumValue;
             }
 
-            private static readonly Type[] VALUES = new Type[] {};
+            public static readonly Type BIOS = new Type("BIOS", Values.BIOS);
+            public static readonly Type EFI = new Type("EFI", Values.EFI);
+            private static readonly Type[] VALUES = new Type[] {BIOS, EFI};
             private static readonly Dictionary<string, Type> NAME_TO_VALUE_MAP = ApiEnumeration<BootTypes.Type>.BuildNameMap<Type>(VALUES);
 
             public static Type[] GetValues() {

@@ -518,6 +518,8 @@ namespace evteto.vcenter.vm.hardware {
 
             public enum Values {
                 _UNKNOWN,
+                FILE,
+                HOST_DEVICE,
             }
 
             private readonly Values enumValue;
@@ -526,7 +528,9 @@ namespace evteto.vcenter.vm.hardware {
                 this.enumValue = enumValue;
             }
 
-            private static readonly BackingType[] VALUES = new BackingType[] {};
+            public static readonly BackingType FILE = new BackingType("FILE", Values.FILE);
+            public static readonly BackingType HOST_DEVICE = new BackingType("HOST_DEVICE", Values.HOST_DEVICE);
+            private static readonly BackingType[] VALUES = new BackingType[] {FILE, HOST_DEVICE};
             private static readonly Dictionary<string, BackingType> NAME_TO_VALUE_MAP = ApiEnumeration<ParallelTypes.BackingType>.BuildNameMap<BackingType>(VALUES);
 
             public static BackingType[] GetValues() {
