@@ -13,6 +13,7 @@ namespace Example
             string user = args.Length > 1 ? args[1] : "admin";
             string password = args.Length > 2 ? args[2] : "secret";
             // one line a part, each against port + the offset of its stand-in (see stubs/StandIns/Program.cs)
+            Appliance.Run("http://127.0.0.1:" + port + "/", user, password);
             StorageHealth.Run("http://127.0.0.1:" + (port + 2) + "/vsanHealth");
             Console.WriteLine("example done against 127.0.0.1 from port {0} as {1}", port, user);
         }

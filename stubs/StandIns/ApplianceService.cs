@@ -74,11 +74,11 @@ namespace StandIns
                 ["POST /appliance/update/pending/{}?install"] = (p, sent) => Install(p[4], sent),
                 ["POST /appliance/update/pending/{}?stage_and_install"] = (p, sent) => Stage(p[4]) ?? Install(p[4], sent),
                 ["GET /cis/task/{}/wait"] = (p, sent) => Find("/cis/task/" + p[3]) ?? NotFound("/cis/task/" + p[3]),
-                ["POST /cis/task"] = (p, sent) => Tasks(Field(sent, "tasks")),
-                ["POST /cis/task/wait"] = (p, sent) => Tasks(Field(sent, "tasks")),
+                ["POST /cis/task"] = (p, sent) => Tasks(sent),
+                ["POST /cis/task/wait"] = (p, sent) => Tasks(sent),
                 ["POST /cis/task/{}/cancel"] = (p, sent) => { Merge(Find("/cis/task/" + p[3]) ?? NotFound("/cis/task/" + p[3]), Map("status", "FAILED", "cancelable", false)); return null; },
                 // install, upgrade and migrate run only on an appliance whose deployment is not initialized
-                ["POST /vcenter/deployment/{}?validate"] = (p, sent) => Map("status", Deployable() ? "OK" : "ERROR", "info", new object[0],
+                ["POST /vcenter/deployment/{}?validate"] = (p, sent) => Map("status", Deployable() ? "SUCCESS" : "FAILED", "info", new object[0],
                     "warning", new object[0], "error", Deployable() ? new object[0] : new[] { Notification("deployment.initialized", Field(Find("/vcenter/deployment"), "state")) }),
                 ["POST /vcenter/deployment/{}?start"] = (p, sent) => Deploy(p[3], sent),
                 ["POST /vcenter/deployment/{}?cancel"] = (p, sent) => state.Remove("/vcenter/deployment/" + p[3]) ? null : NotFound("/vcenter/deployment/" + p[3]),
@@ -283,8 +283,9 @@ namespace StandIns
             return null;
         }
 
-        List<object> Tasks(object ids) =>
-            List(ids).Select(id => (object)Map("key", id, "value", Find("/cis/task/" + id) ?? NotFound("/cis/task/" + id))).ToList();
+        // the task ids come alone, or with a spec beside them
+        List<object> Tasks(object sent) =>
+            List(Field(sent, "tasks") ?? sent).Select(id => (object)Map("key", id, "value", Find("/cis/task/" + id) ?? NotFound("/cis/task/" + id))).ToList();
 
         static object Done(object ignored) => null;
 

@@ -25,6 +25,11 @@ namespace evteto.vapi.bindings.convert
          {
             return (T)(IDataValue)new DoubleValue(((IntegerValue)value).Value);
          }
+         // JSON writes a secret as a string.
+         if (typeof(T) == typeof(SecretValue) && value is StringValue)
+         {
+            return (T)(IDataValue)new SecretValue(((StringValue)value).Value.ToCharArray());
+         }
          throw new ConverterException(RuntimeMessages.VapiBindingsTypeconverterUnexpectedValue,
             typeof(T).Name, value == null ? "null" : value.GetDataType().ToString());
       }
