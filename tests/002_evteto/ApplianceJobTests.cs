@@ -403,6 +403,40 @@ namespace Tests.Evteto
         }
 
         [Fact]
+        public void MigrateIsStartedGotAndCancelledAndUpgradeThenRefused()
+        {
+            var assistant = new MigrateTypes.MigrationAssistantSpec();
+            assistant.SetAddress("old.example.test");
+            assistant.SetSsoAdminUsername("administrator");
+            assistant.SetSsoAdminPassword("pw".ToCharArray());
+            var migrate = new MigrateTypes.MigrateSpec();
+            migrate.SetApplianceType(ApplianceType.VCSA_EMBEDDED);
+            migrate.SetMigrationAssistant(assistant);
+            migrate.SetEnableCeip(false);
+            Stub<Migrate>().Start(migrate);
+            Assert.Equal("old.example.test", Stub<Migrate>().Get().GetMigrationAssistant().GetAddress());
+            var verification = new SshKeyVerification();
+            verification.SetVerificationMode(VerificationMode.NONE);
+            var source = new UpgradeTypes.SourceApplianceSpec();
+            source.SetAddress("old.example.test");
+            source.SetSsoAdminUsername("administrator");
+            source.SetSsoAdminPassword("pw".ToCharArray());
+            source.SetRootPassword("pw".ToCharArray());
+            source.SetSshKeyVerification(verification);
+            var container = new ContainerSpec();
+            container.SetAddress("host.example.test");
+            container.SetUsername("root");
+            container.SetPassword("pw".ToCharArray());
+            var upgrade = new UpgradeTypes.UpgradeSpec();
+            upgrade.SetApplianceType(ApplianceType.VCSA_EXTERNAL);
+            upgrade.SetSourceAppliance(source);
+            upgrade.SetSourceContainer(container);
+            Assert.Equal(ValidationStatus.FAILED, Stub<Upgrade>().Validate(upgrade).GetStatus());
+            Stub<Migrate>().Cancel();
+            Assert.Throws<NotFound>(() => Stub<Migrate>().Get());
+        }
+
+        [Fact]
         public void DeploymentIsGotAndRolledBack()
         {
             var deployment = Stub<Deployment>();
