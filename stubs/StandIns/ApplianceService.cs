@@ -72,11 +72,11 @@ namespace StandIns
                 ["POST /appliance/update/pending/{}?stage"] = (p, sent) => Stage(p[4]),
                 ["POST /appliance/update/pending/{}?validate"] = (p, sent) => Validate(p[4], sent),
                 ["POST /appliance/update/pending/{}?install"] = (p, sent) => Install(p[4], sent),
-                ["POST /appliance/update/pending/{}?stage_and_install"] = (p, sent) => Stage(p[4]) ?? Install(p[4], sent),
+                ["POST /appliance/update/pending/{}?stage_and_install"] = (p, sent) => { Stage(p[4]); return Install(p[4], sent); },
                 ["GET /cis/task/{}/wait"] = (p, sent) => Find("/cis/task/" + p[3]) ?? NotFound("/cis/task/" + p[3]),
                 ["POST /cis/task"] = (p, sent) => Tasks(sent),
                 ["POST /cis/task/wait"] = (p, sent) => Tasks(sent),
-                ["POST /cis/task/{}/cancel"] = (p, sent) => { Merge(Find("/cis/task/" + p[3]) ?? NotFound("/cis/task/" + p[3]), Map("status", "FAILED", "cancelable", false)); return null; },
+                ["POST /cis/task/{}/cancel"] = (p, sent) => Done(Merge(Find("/cis/task/" + p[3]) ?? NotFound("/cis/task/" + p[3]), Map("status", "FAILED", "cancelable", false))),
                 // install, upgrade and migrate run only on an appliance whose deployment is not initialized
                 ["POST /vcenter/deployment/{}?validate"] = (p, sent) => Map("status", Deployable() ? "SUCCESS" : "FAILED", "info", new object[0],
                     "warning", new object[0], "error", Deployable() ? new object[0] : new[] { Notification("deployment.initialized", Field(Find("/vcenter/deployment"), "state")) }),
@@ -84,8 +84,8 @@ namespace StandIns
                 ["POST /vcenter/deployment/{}?cancel"] = (p, sent) => state.Remove("/vcenter/deployment/" + p[3]) ? null : NotFound("/vcenter/deployment/" + p[3]),
                 ["POST /vcenter/deployment?rollback"] = (p, sent) => Rollback(),
                 ["POST /vcenter/deployment/question?answer"] = (p, sent) => AnswerQuestion(sent),
-                ["POST /vcenter/system-config/psc-registration"] = (p, sent) => { Merge(Find("/vcenter/system-config/psc-registration"),
-                    Map("address", Field(sent, "address"), "https_port", Field(sent, "https_port") ?? 443)); return null; },
+                ["POST /vcenter/system-config/psc-registration"] = (p, sent) => Done(Merge(Find("/vcenter/system-config/psc-registration"),
+                    Map("address", Field(sent, "address"), "https_port", Field(sent, "https_port") ?? 443))),
             };
             listener.Prefixes.Add("http://127.0.0.1:" + port + "/");
             listener.Start();
