@@ -255,10 +255,7 @@ namespace evteto.vapi.bindings
                val = ConvertUtil.NarrowType<OptionalValue>(value);
             }
 
-            OptionalValue optionalOutput = ConvertDynamically(false) ?
-               new OptionalValue((IDataValue)val) : val;
-
-            OptionalValue optionalVal = ConvertUtil.NarrowType<OptionalValue>(optionalOutput);
+            OptionalValue optionalVal = val;
             // An unset optional gives default(R), which is null for reference types and zero or
             // false for value types.
             if (optionalVal.IsSet)
@@ -357,7 +354,7 @@ namespace evteto.vapi.bindings
          /// </summary>
          private bool ConvertDynamically(bool emptyValueAllowed)
          {
-            if (converter.permissive && value.GetType().Equals(DataType.STRING))
+            if (converter.permissive && value.GetDataType() == DataType.STRING)
             {
                StringValue sVal = ConvertUtil.NarrowType<StringValue>(value);
                if (emptyValueAllowed)
