@@ -273,7 +273,7 @@ namespace Tests.Evteto
             var staged = Stub<Staged>();
             Assert.Equal(Patch, staged.Get().GetVersion());
             staged.Delete();
-            Assert.Throws<NotFound>(() => staged.Get());
+            Assert.Throws<UnresolvedError>(() => staged.Get());
         }
 
         [Fact]
@@ -399,7 +399,7 @@ namespace Tests.Evteto
             Assert.Equal("domain.test", started.GetPsc().GetNonReplicatedConfig().GetSsoDomain());
             Assert.Equal(ValidationStatus.FAILED, install.Validate(EmbeddedInstall()).GetStatus());
             install.Cancel();
-            Assert.Throws<NotFound>(() => install.Get());
+            Assert.Throws<UnresolvedError>(() => install.Get());
         }
 
         [Fact]
@@ -433,7 +433,7 @@ namespace Tests.Evteto
             upgrade.SetSourceContainer(container);
             Assert.Equal(ValidationStatus.FAILED, Stub<Upgrade>().Validate(upgrade).GetStatus());
             Stub<Migrate>().Cancel();
-            Assert.Throws<NotFound>(() => Stub<Migrate>().Get());
+            Assert.Throws<UnresolvedError>(() => Stub<Migrate>().Get());
         }
 
         [Fact]
@@ -496,11 +496,11 @@ namespace Tests.Evteto
         }
 
         [Fact]
-        public void MissingResourceIsNotFoundWhetherTheCallDeclaresItOrNot()
+        public void MissingResourceIsNotFoundWhereDeclaredElseUnresolved()
         {
-            // Profile.Get declares NotFound; Interfaces.Get declares only Error, and the standard NotFound still arrives
+            // Profile.Get declares NotFound; Interfaces.Get declares only Error, so its 404 is an UnresolvedError
             Assert.Throws<NotFound>(() => Stub<Profile>().Get("weekly"));
-            Assert.Throws<NotFound>(() => Stub<Interfaces>().Get("nic9"));
+            Assert.Throws<UnresolvedError>(() => Stub<Interfaces>().Get("nic9"));
         }
     }
 }

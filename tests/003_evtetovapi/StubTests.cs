@@ -149,7 +149,6 @@ namespace tests.vapi
          NotFound notFound = Assert.Throws<NotFound>(() => stub.Call("com.evteto.vapi.std.errors.not_found", spec));
          Assert.Equal("Thing 7 is missing.", notFound.Message);
          Assert.Equal(new List<string> { "7" }, notFound.GetMessages()[0].GetArgs());
-         Assert.Throws<Unauthenticated>(() => stub.Call("com.evteto.vapi.std.errors.unauthenticated", spec));
          Assert.Equal("com.x.other", Assert.Throws<UnresolvedError>(() => stub.Call("com.x.other", spec))._GetDataValue().Name);
       }
    }

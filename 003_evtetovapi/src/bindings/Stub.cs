@@ -71,7 +71,7 @@ namespace evteto.vapi.bindings
       }
 
       /// <summary>
-      /// The declared error of the same name, else the standard one, else an UnresolvedError.
+      /// The declared error of the same name, else an UnresolvedError.
       /// </summary>
       private ApiError ToApiError(ErrorValue error, List<IType> errorTypes)
       {
@@ -83,11 +83,6 @@ namespace evteto.vapi.bindings
             {
                return converter.ConvertToCSharp<ApiError>(error, errorType);
             }
-         }
-         ErrorType standard = evteto.vapi.std.errors.StructDefinitions.Find(error.Name);
-         if (standard != null)
-         {
-            return converter.ConvertToCSharp<ApiError>(error, standard);
          }
          return new UnresolvedError(error);
       }
