@@ -85,7 +85,16 @@ namespace StandIns
 
         private static X509Certificate2 MakeCertificate()
         {
-            var key = new RSACryptoServiceProvider(2048);
+            // Mono.Security writes a key number that begins with a zero byte as a non-minimal DER integer, which
+            // the TLS library refuses: such a certificate has no private key and every handshake fails. Take a key without one.
+            RSACryptoServiceProvider key;
+            RSAParameters p;
+            do
+            {
+                key = new RSACryptoServiceProvider(2048);
+                p = key.ExportParameters(true);
+            }
+            while (new[] { p.D, p.DP, p.DQ, p.InverseQ }.Any(n => n[0] == 0));
             var builder = new Mono.Security.X509.X509CertificateBuilder(3);
             builder.SerialNumber = Guid.NewGuid().ToByteArray();
             builder.IssuerName = builder.SubjectName = "CN=127.0.0.1";
