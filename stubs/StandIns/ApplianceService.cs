@@ -43,13 +43,13 @@ namespace StandIns
                 state = json.Deserialize<Dictionary<string, object>>(data.ReadToEnd());
             routes = new Dictionary<string, Func<string[], object, object>>
             {
-                // a server, host or proxy a test is given is reachable when its name resolves
+                // a server, host or proxy a test is given is reachable when it names this machine (no name is looked up)
                 ["POST /appliance/ntp?test"] = (p, sent) => List(sent).Select(server => Map("server", server,
-                    "status", Resolves(server) ? "SERVER_REACHABLE" : "SERVER_UNREACHABLE", "message", Message("ntp.test", server))).ToList(),
+                    "status", Reachable(server) ? "SERVER_REACHABLE" : "SERVER_UNREACHABLE", "message", Message("ntp.test", server))).ToList(),
                 ["POST /appliance/networking/proxy?test"] = (p, sent) => Map("status",
-                    Resolves(Field(sent, "host")) && Resolves(Field(Field(sent, "config"), "server")) ? "SERVER_REACHABLE" : "SERVER_UNREACHABLE",
+                    Reachable(Field(sent, "host")) && Reachable(Field(Field(sent, "config"), "server")) ? "SERVER_REACHABLE" : "SERVER_UNREACHABLE",
                     "message", Message("proxy.test", Field(sent, "host"))),
-                ["POST /appliance/syslog/forwarding?test"] = (p, sent) => Resolves(Field(sent, "hostname")),
+                ["POST /appliance/syslog/forwarding?test"] = (p, sent) => Reachable(Field(sent, "hostname")),
                 ["POST /appliance/syslog/ports?reset"] = (p, sent) => Done(Merge(Find("/appliance/syslog/ports"), Map(
                     "tcp_port", true.Equals(Field(sent, "tcp_port")) ? 1514 : Field(Find("/appliance/syslog/ports"), "tcp_port"),
                     "tls_port", true.Equals(Field(sent, "tls_port")) ? 1515 : Field(Find("/appliance/syslog/ports"), "tls_port")))),
@@ -246,10 +246,9 @@ namespace StandIns
             return null;
         }
 
-        static bool Resolves(object host)
+        static bool Reachable(object host)
         {
-            try { return host is string name && name.Length > 0 && Dns.GetHostAddresses(name).Length > 0; }
-            catch (System.Net.Sockets.SocketException) { return false; }
+            return host is string name && (name == "localhost" || IPAddress.TryParse(name, out IPAddress address) && IPAddress.IsLoopback(address));
         }
 
         // install, upgrade or migrate: the spec is kept and the deployment is configured by the operation at once
