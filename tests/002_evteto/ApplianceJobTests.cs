@@ -1,8 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using System.Net;
-using System.Net.Sockets;
 using evteto.appliance;
 using evteto.appliance.access;
 using evteto.appliance.networking;
@@ -39,11 +37,7 @@ namespace Tests.Evteto
 
         protected ApplianceTests()
         {
-            var probe = new TcpListener(IPAddress.Loopback, 0);
-            probe.Start();
-            int port = ((IPEndPoint)probe.LocalEndpoint).Port;
-            probe.Stop();
-            Appliance = new ApplianceService(port, User, Password);
+            Appliance = new ApplianceService(Loopback.FreePort(), User, Password);
         }
 
         protected T Stub<T>(string password = Password) where T : IService =>

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Net;
-using System.Net.Sockets;
 using System.Text;
 using System.Threading.Tasks;
 using evteto.vapi.bindings;
@@ -37,7 +36,7 @@ namespace tests.vapi
       [Fact]
       public async Task RestProviderSendsMethodUrlAuthAndBodyAndReadsJsonReply()
       {
-         int port = FreePort();
+         int port = Tests.Loopback.FreePort();
          HttpListener listener = new HttpListener();
          listener.Prefixes.Add("http://127.0.0.1:" + port + "/");
          listener.Start();
@@ -84,15 +83,6 @@ namespace tests.vapi
          {
             listener.Close();
          }
-      }
-
-      internal static int FreePort()
-      {
-         TcpListener probe = new TcpListener(IPAddress.Loopback, 0);
-         probe.Start();
-         int port = ((IPEndPoint)probe.LocalEndpoint).Port;
-         probe.Stop();
-         return port;
       }
    }
 }

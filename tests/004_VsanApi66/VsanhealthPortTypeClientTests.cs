@@ -1,7 +1,5 @@
 using System;
 using System.Linq;
-using System.Net;
-using System.Net.Sockets;
 using System.ServiceModel;
 using StandIns;
 using VsanApi_66;
@@ -13,11 +11,7 @@ namespace Tests.VsanApi66
     {
         public HealthServiceFixture()
         {
-            var probe = new TcpListener(IPAddress.Loopback, 0);
-            probe.Start();
-            int port = ((IPEndPoint)probe.LocalEndpoint).Port;
-            probe.Stop();
-            Service = new HealthService(port);
+            Service = new HealthService(Loopback.FreePort());
         }
 
         public HealthService Service { get; }

@@ -58,7 +58,7 @@ namespace Tests.ViCoreImpl
         public void ImportUploadsEachFileItemAndChecksItsHash()
         {
             using (var package = new TestPackage())
-            using (var target = new HostUploadTarget(TestPackage.FreePort()))
+            using (var target = new HostUploadTarget(Loopback.FreePort()))
             {
                 byte[] plain = Bytes(3000, 1), unpacked = Bytes(5000, 2), chunk0 = Bytes(1500, 3), chunk1 = Bytes(700, 4), remote = Bytes(900, 5);
                 string ovf = package.Write("pkg.ovf", Descriptor);
@@ -88,7 +88,7 @@ namespace Tests.ViCoreImpl
         public void DiskThatDiffersFromTheManifestIsReported()
         {
             using (var package = new TestPackage())
-            using (var target = new HostUploadTarget(TestPackage.FreePort()))
+            using (var target = new HostUploadTarget(Loopback.FreePort()))
             {
                 package.Write("pkg.ovf", Descriptor);
                 package.Write("disk1.vmdk", Bytes(2000, 1));
@@ -107,7 +107,7 @@ namespace Tests.ViCoreImpl
         public void SignedPackageNeedsForceAndAnIntactManifest()
         {
             using (var package = new TestPackage())
-            using (var target = new HostUploadTarget(TestPackage.FreePort()))
+            using (var target = new HostUploadTarget(Loopback.FreePort()))
             {
                 var ovf = new FileInfo(package.Write("pkg.ovf", Descriptor));
                 package.Write("disk1.vmdk", Bytes(1000, 1));

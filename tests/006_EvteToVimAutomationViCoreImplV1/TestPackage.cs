@@ -1,8 +1,6 @@
 using System;
 using System.IO;
 using System.Linq;
-using System.Net;
-using System.Net.Sockets;
 using System.Security.Cryptography;
 using System.Text;
 using ICSharpCode.SharpZipLib.Tar;
@@ -85,15 +83,6 @@ namespace Tests.ViCoreImpl
         public static string Sha1(byte[] content)
         {
             return Hex(SHA1.Create().ComputeHash(content));
-        }
-
-        public static int FreePort()
-        {
-            var listener = new TcpListener(IPAddress.Loopback, 0);
-            listener.Start();
-            int port = ((IPEndPoint)listener.LocalEndpoint).Port;
-            listener.Stop();
-            return port;
         }
 
         public void Dispose()

@@ -1,7 +1,5 @@
 using System;
 using System.Linq;
-using System.Net;
-using System.Net.Sockets;
 using System.Threading.Tasks;
 using EvteTo.VimAutomation.VROps.Views;
 using StandIns;
@@ -17,11 +15,7 @@ namespace Tests.Monitoring
 
         public MonitoringServerFixture()
         {
-            var probe = new TcpListener(IPAddress.Loopback, 0);
-            probe.Start();
-            int port = ((IPEndPoint)probe.LocalEndpoint).Port;
-            probe.Stop();
-            Server = new MonitoringServer(port, "admin", "secret").Start();
+            Server = new MonitoringServer(Loopback.FreePort(), "admin", "secret").Start();
             Address = new Uri(Server.Address);
         }
 
