@@ -14,7 +14,6 @@ using System.IO;
 using System.Linq;
 using System.Net;
 using System.Text;
-using System.Threading;
 using System.Web.Script.Serialization;
 
 namespace StandIns
@@ -88,25 +87,13 @@ namespace StandIns
                     Map("address", Field(sent, "address"), "https_port", Field(sent, "https_port") ?? 443))),
             };
             listener.Prefixes.Add("http://127.0.0.1:" + port + "/");
-            listener.Start();
             Address = "http://127.0.0.1:" + port + "/";
-            new Thread(Serve) { IsBackground = true }.Start();
+            Listening.Serve(listener, Handle);
         }
 
         public string Address { get; }
 
         public void Dispose() => listener.Close();
-
-        void Serve()
-        {
-            while (true)
-            {
-                HttpListenerContext context;
-                try { context = listener.GetContext(); }
-                catch (Exception e) when (e is HttpListenerException || e is ObjectDisposedException || e is InvalidOperationException) { return; }
-                ThreadPool.QueueUserWorkItem(_ => Handle(context));
-            }
-        }
 
         void Handle(HttpListenerContext context)
         {

@@ -8,7 +8,6 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Net;
 using System.Text;
-using System.Threading;
 using System.Xml.Linq;
 
 namespace StandIns
@@ -35,25 +34,13 @@ namespace StandIns
         public HealthService(int port)
         {
             listener.Prefixes.Add("http://127.0.0.1:" + port + "/");
-            listener.Start();
             Address = "http://127.0.0.1:" + port + "/vsanHealth";
-            new Thread(Serve) { IsBackground = true }.Start();
+            Listening.Serve(listener, Handle);
         }
 
         public string Address { get; }
 
         public void Dispose() => listener.Close();
-
-        void Serve()
-        {
-            while (true)
-            {
-                HttpListenerContext context;
-                try { context = listener.GetContext(); }
-                catch (Exception e) when (e is HttpListenerException || e is ObjectDisposedException || e is InvalidOperationException) { return; }
-                ThreadPool.QueueUserWorkItem(_ => Handle(context));
-            }
-        }
 
         void Handle(HttpListenerContext context)
         {

@@ -8,7 +8,6 @@ using System.Collections.Concurrent;
 using System.IO;
 using System.Net;
 using System.Security.Cryptography;
-using System.Threading;
 
 namespace StandIns
 {
@@ -21,8 +20,7 @@ namespace StandIns
       {
          Address = "http://127.0.0.1:" + port + "/";
          _listener.Prefixes.Add(Address);
-         _listener.Start();
-         new Thread(Serve) { IsBackground = true }.Start();
+         Listening.Serve(_listener, Serve);
       }
 
       public string Address { get; private set; }
@@ -32,24 +30,11 @@ namespace StandIns
          _listener.Close();
       }
 
-      private void Serve()
+      private void Serve(HttpListenerContext context)
       {
-         while (_listener.IsListening)
+         using (HttpListenerResponse response = context.Response)
          {
-            HttpListenerContext context;
-            try
-            {
-               context = _listener.GetContext();
-            }
-            catch (Exception)
-            {
-               return;
-            }
-
-            using (HttpListenerResponse response = context.Response)
-            {
-               Handle(context.Request, response);
-            }
+            Handle(context.Request, response);
          }
       }
 

@@ -8,7 +8,6 @@ using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Net;
-using System.Threading;
 using System.Xml.Serialization;
 using EvteTo.VimAutomation.VROps.Schema;
 
@@ -60,22 +59,7 @@ namespace StandIns
 
         public MonitoringServer Start()
         {
-            _listener.Start();
-            new Thread(() =>
-            {
-                while (_listener.IsListening)
-                {
-                    try
-                    {
-                        var context = _listener.GetContext();
-                        ThreadPool.QueueUserWorkItem(_ => Handle(context));
-                    }
-                    catch (Exception)
-                    {
-                        // the listener was stopped
-                    }
-                }
-            }) { IsBackground = true }.Start();
+            Listening.Serve(_listener, Handle);
             return this;
         }
 
