@@ -21,6 +21,10 @@ namespace EvteTo.Hv
       internal static readonly XNamespace Soap = "http://schemas.xmlsoap.org/soap/envelope/";
       internal static readonly XNamespace Vdi = "urn:vdi";
 
+      // A serializer made with a root attribute is a new generated assembly each time, so each is made once.
+      private static readonly System.Collections.Concurrent.ConcurrentDictionary<Tuple<Type, string>, XmlSerializer> Serializers =
+         new System.Collections.Concurrent.ConcurrentDictionary<Tuple<Type, string>, XmlSerializer>();
+
       private bool _connected;
 
       /// <param name="server">Host name or address, with ":port" where the broker is not on the scheme's port.</param>
@@ -106,7 +110,7 @@ namespace EvteTo.Hv
          {
             writer.WriteStartElement("soap", "Envelope", Soap.NamespaceName);
             writer.WriteStartElement("soap", "Body", Soap.NamespaceName);
-            new XmlSerializer(request.GetType(), new XmlRootAttribute(operation) { Namespace = Vdi.NamespaceName }).Serialize(writer, request);
+            Serializer(request.GetType(), operation).Serialize(writer, request);
             writer.WriteEndElement();
             writer.WriteEndElement();
          }
@@ -146,7 +150,13 @@ namespace EvteTo.Hv
          {
             return default(T);
          }
-         return (T)new XmlSerializer(typeof(T), new XmlRootAttribute("returnval") { Namespace = Vdi.NamespaceName }).Deserialize(returnval.CreateReader());
+         return (T)Serializer(typeof(T), "returnval").Deserialize(returnval.CreateReader());
+      }
+
+      private static XmlSerializer Serializer(Type type, string root)
+      {
+         return Serializers.GetOrAdd(Tuple.Create(type, root),
+            key => new XmlSerializer(key.Item1, new XmlRootAttribute(key.Item2) { Namespace = Vdi.NamespaceName }));
       }
 
       private static XElement ReadBody(WebResponse response)
