@@ -267,7 +267,7 @@ namespace Tests.Evteto
             var staged = Stub<Staged>();
             Assert.Equal(Patch, staged.Get().GetVersion());
             staged.Delete();
-            Assert.Throws<UnresolvedError>(() => staged.Get());
+            Assert.Throws<NotFound>(() => staged.Get());
         }
 
         [Fact]
@@ -393,7 +393,7 @@ namespace Tests.Evteto
             Assert.Equal("domain.test", started.GetPsc().GetNonReplicatedConfig().GetSsoDomain());
             Assert.Equal(ValidationStatus.FAILED, install.Validate(EmbeddedInstall()).GetStatus());
             install.Cancel();
-            Assert.Throws<UnresolvedError>(() => install.Get());
+            Assert.Throws<NotFound>(() => install.Get());
         }
 
         [Fact]
@@ -427,7 +427,7 @@ namespace Tests.Evteto
             upgrade.SetSourceContainer(container);
             Assert.Equal(ValidationStatus.FAILED, Stub<Upgrade>().Validate(upgrade).GetStatus());
             Stub<Migrate>().Cancel();
-            Assert.Throws<UnresolvedError>(() => Stub<Migrate>().Get());
+            Assert.Throws<NotFound>(() => Stub<Migrate>().Get());
         }
 
         [Fact]
@@ -484,17 +484,19 @@ namespace Tests.Evteto
     public class ApplianceErrorTests : ApplianceTests
     {
         [Fact]
-        public void WrongPasswordIsUnauthenticated()
+        public void WrongPasswordIsUnauthenticatedWhetherDeclaredOrOnlyTheBaseError()
         {
             Assert.Throws<Unauthenticated>(() => Stub<Update>("wrong").Get());
+            // Interfaces.List declares only Error: a caller's catch (Error) takes the standard error's own class
+            Assert.IsType<Unauthenticated>(Assert.ThrowsAny<Error>(() => Stub<Interfaces>("wrong").List()));
         }
 
         [Fact]
-        public void MissingResourceIsNotFoundWhereDeclaredElseUnresolved()
+        public void MissingResourceIsNotFoundWhetherDeclaredOrNot()
         {
-            // Profile.Get declares NotFound; Interfaces.Get declares only Error, so its 404 is an UnresolvedError
+            // Profile.Get declares NotFound; Interfaces.Get declares only Error
             Assert.Throws<NotFound>(() => Stub<Profile>().Get("weekly"));
-            Assert.Throws<UnresolvedError>(() => Stub<Interfaces>().Get("nic9"));
+            Assert.Throws<NotFound>(() => Stub<Interfaces>().Get("nic9"));
         }
     }
 }

@@ -18,6 +18,8 @@ namespace tests.vapi
          Assert.Throws<evteto.vapi.bindings.convert.ConverterException>(
             () => new TypeConverter().ConvertToCSharp<long>(new StringValue("5"), new IntegerType()));
          Assert.Equal(2.0, new TypeConverter().ConvertToCSharp<double>(new IntegerValue(2), new DoubleType()));
+         // JSON carries a binary as base64 text
+         Assert.Equal(new byte[] { 1, 2, 3 }, new TypeConverter().ConvertToCSharp<byte[]>(new StringValue("AQID"), new BinaryType()));
       }
    }
 }

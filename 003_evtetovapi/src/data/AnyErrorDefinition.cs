@@ -33,10 +33,6 @@ namespace evteto.vapi.data
          visitor.Visit(this);
       }
 
-      /// <summary>
-      /// This hides the base Validate instead of overriding it, so a call through a DataDefinition
-      /// reference runs the base check against ANY_ERROR.
-      /// </summary>
       public override List<Message> Validate(IDataValue value)
       {
          List<Message> messages = new List<Message>();

@@ -30,6 +30,11 @@ namespace evteto.vapi.bindings.convert
          {
             return (T)(IDataValue)new SecretValue(((StringValue)value).Value.ToCharArray());
          }
+         // JSON writes a binary as base64 text.
+         if (typeof(T) == typeof(BlobValue) && value is StringValue)
+         {
+            return (T)(IDataValue)new BlobValue(Convert.FromBase64String(((StringValue)value).Value));
+         }
          throw new ConverterException(RuntimeMessages.VapiBindingsTypeconverterUnexpectedValue,
             typeof(T).Name, value == null ? "null" : value.GetDataType().ToString());
       }
