@@ -5,8 +5,8 @@
 // returns what is stored (or the map of what is stored under the path; 404 with a JSON error body when nothing is),
 // DELETE removes it. POST, with or without ?action=X, answers from the stored state and what was sent: the routes
 // below do the few actions that change other resources; any other POST adds to the stored list or creates the path.
-// What was sent is the operation's input structure less the fields that repeat a path segment; one field left is
-// sent as its own value.
+// What was sent is the operation's input structure less the fields that fill a {} segment of a route or of the
+// templates in Variables; one field left is sent as its own value.
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -57,6 +57,11 @@ namespace StandIns
                 ["POST /appliance/shutdown/cancel"] = (p, sent) => Done(state["/appliance/shutdown"] = Map("action", "", "reason", "")),
                 // the partitions already fill their disks, so a resize finds nothing to grow
                 ["POST /appliance/system/storage/resize"] = (p, sent) => Find("/appliance/system/storage") != null ? null : NotFound("/appliance/system/storage"),
+                // a stop, restart or start control acts on the named service of the list
+                ["POST /appliance/techpreview/services/stop"] = (p, sent) => Done(Merge(Service(Field(sent, "name")), Map("state", "STOPPED"))),
+                ["POST /appliance/techpreview/services/restart"] = (p, sent) => Done(Merge(Service(Field(sent, "name")), Map("state", "STARTED"))),
+                ["POST /appliance/techpreview/services/control"] = (p, sent) => Done(Merge(Service(Field(sent, "name")),
+                    Map("state", List(Field(sent, "args")).Contains("start") ? "STARTED" : null))),
                 ["GET /appliance/networking/interfaces"] = (p, sent) => Children("/appliance/networking/interfaces").Select(entry => Field(entry, "value")).ToList(),
                 ["GET /appliance/update/pending"] = (p, sent) => Children("/appliance/update/pending")
                     .Select(entry => Merge(Copy(Field(entry, "value")), Map("version", Field(entry, "key")))).ToList(),
@@ -166,16 +171,23 @@ namespace StandIns
         static bool Matches(string key, string method, string[] segments, string action)
         {
             string[] parts = key.Split(' ', '?');
-            string[] template = parts[1].Split('/');
-            return parts[0] == method && (parts.Length > 2 ? parts[2] : null) == action && template.Length == segments.Length
-                && template.Zip(segments, (t, s) => t == "{}" || t == s).All(match => match);
+            return parts[0] == method && (parts.Length > 2 ? parts[2] : null) == action && Fits(parts[1], segments);
         }
+
+        static bool Fits(string template, string[] segments) =>
+            template.Split('/').Length == segments.Length && template.Split('/').Zip(segments, (t, s) => t == "{}" || t == s).All(match => match);
+
+        // the paths without a route whose {} segment is a field of the input
+        static readonly string[] Variables = { "/appliance/networking/proxy/{}", "/appliance/recovery/backup/profile/{}",
+            "/appliance/recovery/backup/profile/schedule/{}", "/appliance/recovery/backup/profile/retention/{}" };
 
         object Sent(object body, string[] segments)
         {
             if (!(body is IDictionary<string, object> input))
                 return body;
-            var fields = input.Where(field => !(field.Value is string value && segments.Contains(value))).ToList();
+            var variables = routes.Keys.Select(key => key.Split(' ', '?')[1]).Concat(Variables).Where(template => Fits(template, segments))
+                .SelectMany(template => segments.Where((segment, i) => template.Split('/')[i] == "{}")).ToList();
+            var fields = input.Where(field => !(field.Value is string value && variables.Contains(value))).ToList();
             return fields.Count == 0 ? null : fields.Count == 1 ? fields[0].Value : fields.ToDictionary(field => field.Key, field => field.Value);
         }
 
@@ -186,6 +198,9 @@ namespace StandIns
         List<object> Children(string path) =>
             state.Where(entry => entry.Key.StartsWith(path + "/") && entry.Key.IndexOf('/', path.Length + 1) < 0)
                 .Select(entry => (object)Map("key", entry.Key.Substring(path.Length + 1), "value", entry.Value)).ToList();
+
+        object Service(object name) => List(Find("/appliance/techpreview/services")).FirstOrDefault(service => Equals(Field(service, "name"), name))
+            ?? NotFound("/appliance/techpreview/services/" + name);
 
         static object NotFound(string path) => throw new Failure(404, "NOT_FOUND", "nothing is stored at " + path);
 

@@ -52,6 +52,7 @@ namespace Tests.Evteto
         [Fact]
         public void ConsoleCliAndDcuiAccessAreSetAndGot()
         {
+            Assert.True(Stub<Dcui>().Get());
             Stub<Consolecli>().Set(true);
             Stub<Dcui>().Set(false);
             Assert.True(Stub<Consolecli>().Get());
@@ -78,6 +79,7 @@ namespace Tests.Evteto
             config.SetUsername("squid");
             config.SetPassword("pw".ToCharArray());
             config.SetEnabled(true);
+            Assert.False(proxy.List()[ProxyTypes.Protocol.HTTP].GetEnabled());
             proxy.Set("HTTP", config);
             proxy.Set("HTTPS", config);
             Assert.Equal(3128, proxy.Get("HTTP").GetPort());
@@ -91,6 +93,7 @@ namespace Tests.Evteto
         [Fact]
         public void NoProxyServersAreSetAndGot()
         {
+            Assert.Equal(new[] { "localhost" }, Stub<NoProxy>().Get());
             Stub<NoProxy>().Set(new List<string> { "localhost", "127.0.0.1" });
             Assert.Equal(new[] { "localhost", "127.0.0.1" }, Stub<NoProxy>().Get());
         }
@@ -99,9 +102,10 @@ namespace Tests.Evteto
         public void DnsDomainsAreSetAddedAndListed()
         {
             var domains = Stub<Domains>();
-            domains.Set(new List<string> { "example.test" });
             domains.Add("lab.example.test");
-            Assert.Equal(new[] { "example.test", "lab.example.test" }, domains.List());
+            Assert.Equal(new[] { "localdomain", "lab.example.test" }, domains.List());
+            domains.Set(new List<string> { "example.test" });
+            Assert.Equal(new[] { "example.test" }, domains.List());
         }
 
         [Fact]
@@ -130,6 +134,7 @@ namespace Tests.Evteto
         public void NtpServersAreSetGotAndTested()
         {
             var ntp = Stub<Ntp>();
+            Assert.Equal(new[] { "time.example.test" }, ntp.Get());
             ntp.Set(new List<string> { "localhost", "ntp.invalid" });
             Assert.Equal(new[] { "localhost", "ntp.invalid" }, ntp.Get());
             Assert.Equal(new[] { NtpTypes.ServerStatus.SERVER_REACHABLE, NtpTypes.ServerStatus.SERVER_UNREACHABLE },
@@ -139,6 +144,7 @@ namespace Tests.Evteto
         [Fact]
         public void TimeSyncModeIsSetAndGot()
         {
+            Assert.Equal(TimesyncTypes.TimeSyncMode.Disabled, Stub<Timesync>().Get());
             Stub<Timesync>().Set(TimesyncTypes.TimeSyncMode.host);
             Assert.Equal(TimesyncTypes.TimeSyncMode.host, Stub<Timesync>().Get());
         }
@@ -177,6 +183,7 @@ namespace Tests.Evteto
             config.SetHostname("localhost");
             config.SetPort(514);
             config.SetProtocol(ForwardingTypes.Protocol.UDP);
+            Assert.Empty(forwarding.Get());
             forwarding.Set(new List<ForwardingTypes.Config> { config });
             Assert.Equal(ForwardingTypes.SeverityLevel.WARNING, forwarding.Get().Single().GetSeverity());
             var spec = new ForwardingTypes.TestSpec();
@@ -222,11 +229,17 @@ namespace Tests.Evteto
         }
 
         [Fact]
-        public void TechpreviewServicesAreListed()
+        public void TechpreviewServicesAreListedStoppedAndRestarted()
         {
-            ServicesTypes.ServiceInfo sshd = Stub<Services>().List().First();
+            var services = Stub<Services>();
+            ServicesTypes.ServiceInfo sshd = services.List().First();
             Assert.Equal("sshd", sshd.GetName());
             Assert.Equal(new[] { ServicesTypes.ServiceOps.status, ServicesTypes.ServiceOps.stop, ServicesTypes.ServiceOps.restart }, sshd.GetOperations());
+            services.Stop("sshd", 10);
+            services.Stop("sshd", 10);
+            services.Restart("sshd", 10);
+            services.Control(new List<string> { "start" }, "syslog", 10);
+            Assert.Throws<NotFound>(() => services.Stop("ntpd", 10));
         }
     }
 
@@ -280,6 +293,7 @@ namespace Tests.Evteto
             policy.SetCustomURL("https://updates.example.test");
             policy.SetCheckSchedule(new List<PolicyTypes.Time> { time });
             policy.SetAutoStage(true);
+            Assert.False(Stub<Policy>().Get().GetAutoStage());
             Stub<Policy>().Set(policy);
             PolicyTypes.Info got = Stub<Policy>().Get();
             Assert.Equal("https://updates.example.test", got.GetCustomURL());
@@ -328,6 +342,7 @@ namespace Tests.Evteto
         [Fact]
         public void BackupProfileRunLeavesJobDetails()
         {
+            Assert.Single(Stub<Details>().List());
             Stub<Profile>().Create("nightly", NightlySpec());
             JobTypes.BackupJobStatus job = Stub<Profile>().Run("nightly");
             Assert.Equal(JobTypes.BackupRestoreProcessState.SUCCEEDED, job.GetState());
