@@ -5,6 +5,7 @@ using System.Linq;
 using System.Net;
 using EvteTo.Vim;
 using EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling.VimException;
+using EvteTo.VimAutomation.ViCore.Impl.V1.Host.Storage;
 using EvteTo.VimAutomation.ViCore.Impl.V1.Ovf;
 using EvteTo.VimAutomation.ViCore.Impl.V1.Ovf.Import;
 using EvteTo.VimAutomation.ViCore.Interop.V1.Inventory;
@@ -85,14 +86,16 @@ namespace Tests.ViCoreImpl
         }
 
         [Fact]
-        public void DiskThatDiffersFromTheManifestIsReported()
+        public void DiskThatDiffersFromTheManifestOrIsMissingIsReported()
         {
             using (var package = new TestPackage())
             using (var target = new HostUploadTarget(Loopback.FreePort()))
             {
-                package.Write("pkg.ovf", Descriptor);
+                var ovf = new FileInfo(package.Write("pkg.ovf", Descriptor));
                 package.Write("disk1.vmdk", Bytes(2000, 1));
                 package.WriteManifest("pkg.mf", "disk1.vmdk");
+                var chunked = new OvfFileItem { DeviceId = "disk3", Path = "disk3.vmdk", ChunkSize = 1500, Create = true };
+                Assert.IsType<FileItemNotFoundException>(Record.Exception(() => Import(ovf, target, false, chunked)));
                 package.Write("disk1.vmdk", Bytes(2000, 9));
                 FileInfo ova = package.WriteTar("pkg.ova", "pkg.ovf", "disk1.vmdk", "pkg.mf");
 

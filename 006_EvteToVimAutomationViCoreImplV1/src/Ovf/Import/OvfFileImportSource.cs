@@ -43,6 +43,10 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Ovf.Import
          {
             string url = OvfUtil.GetDeviceUrl(leaseInfo, item.DeviceId, host.Name);
             string path = Path.Combine(_ovfFile.DirectoryName, item.Path);
+            if (!File.Exists(item.ChunkSize != null ? ChunkedStream.GetPathForChunk(path, 0) : path))
+            {
+               throw new FileItemNotFoundException(item.Path);
+            }
 
             ValidatingStream fileItemStream;
             long? expectedLength;
@@ -54,11 +58,6 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Ovf.Import
             else
             {
                var file = new FileInfo(path);
-               if (!file.Exists)
-               {
-                  throw new FileItemNotFoundException(item.Path);
-               }
-
                expectedLength = file.Length;
                fileItemStream = new SimpleValidatingStream(file.OpenRead(), item.Path);
             }
