@@ -3,8 +3,8 @@
 // a self-signed certificate that it makes when it starts. It knows the accounts it is started with (name,
 // password, domain, privileges, groups), answers AuthenticationManager_Login with a new session secret (the
 // vdi-session cookie), AdminUserOrGroup_GetLoginView and _GetView with the account's roles and groups,
-// QueryService_Query on ADUserOrGroupSummaryView with its filters, ConnectionServer_List and
-// AuthenticationManager_Logout. It refuses a bad password and every other call without a live session.
+// QueryService_Query on ADUserOrGroupSummaryView with its filters, ConnectionServer_List (one returnval
+// for each of the ConnectionServers it holds) and AuthenticationManager_Logout. It refuses a bad password and every other call without a live session.
 // LoginViewSupported and CallerViewSupported turn off GetLoginView and GetView without an id, as on an
 // older broker.
 using System;
@@ -64,6 +64,8 @@ namespace StandIns
         public X509Certificate2 Certificate { get; private set; }
 
         public bool LoginViewSupported { get; set; }
+
+        public string[] ConnectionServers { get; } = { "cs-01", "cs-02" };
 
         public bool CallerViewSupported { get; set; }
 
@@ -297,7 +299,7 @@ namespace StandIns
                             new XAttribute(Xsi + "type", "ADUserOrGroupSummaryView"),
                             new XElement(Vdi + "id", new XAttribute("type", "UserOrGroup"), a.Id))));
                 case "ConnectionServer_List":
-                    return new XElement(Vdi + "returnval", new XElement(Vdi + "ConnectionServerInfo", new XElement(Vdi + "name", Environment.MachineName)));
+                    return ConnectionServers.Select(name => new XElement(Vdi + "returnval", new XElement(Vdi + "name", name)));
                 default:
                     throw new InvalidOperationException("NotSupported: " + operation);
             }

@@ -107,6 +107,7 @@ namespace Tests.HorizonView
                 Filter = new EvteTo.Hv.QueryFilterEquals { MemberName = "base.group", Value = true }
             });
             Assert.Equal(@"lab\admins", ((EvteTo.Hv.ADUserOrGroupSummaryView)results.Results.Single()).Id.Value);
+            Assert.Equal(_broker.ConnectionServers, services.ConnectionServer.ConnectionServer_List().Select(server => server.Name));
             _manager.DisconnectViewServer(vs, true);
         }
 

@@ -2,6 +2,7 @@ namespace EvteTo.Hv
 {
    using System;
    using System.IO;
+   using System.Linq;
    using System.Net;
    using System.Net.Security;
    using System.Security.Cryptography.X509Certificates;
@@ -84,7 +85,8 @@ namespace EvteTo.Hv
 
       /// <summary>
       /// Sends the request as the body element named after the operation and returns the
-      /// response's returnval, or default(T) when it has none. A SOAP fault is thrown as a
+      /// response's returnval, or default(T) when it has none; an array is read from one returnval
+      /// element per item. A SOAP fault is thrown as a
       /// FaultException with its fault string.
       /// </summary>
       internal T Invoke<T>(string operation, object request)
@@ -145,7 +147,16 @@ namespace EvteTo.Hv
          {
             throw new FaultException((string)fault.Element("faultstring"));
          }
-         XElement returnval = body.Element(Vdi + (operation + "Response")).Element(Vdi + "returnval");
+         XElement answer = body.Element(Vdi + (operation + "Response"));
+         if (typeof(T).IsArray)
+         {
+            XmlSerializer itemSerializer = Serializer(typeof(T).GetElementType(), "returnval");
+            object[] items = answer.Elements(Vdi + "returnval").Select(item => itemSerializer.Deserialize(item.CreateReader())).ToArray();
+            Array array = Array.CreateInstance(typeof(T).GetElementType(), items.Length);
+            items.CopyTo(array, 0);
+            return (T)(object)array;
+         }
+         XElement returnval = answer.Element(Vdi + "returnval");
          if (returnval == null)
          {
             return default(T);
