@@ -1,67 +1,10 @@
 namespace evteto.content.library.item {
-    using System;
-    using System.Collections.Generic;
-    using evteto.vapi.bindings;
-    using evteto.vapi.bindings.type;
-    using evteto.vapi.data;
     /// <summary>
     /// The structures of the library item <code>File</code> service that other files use.
     /// </summary>
     public class FileTypes {
 
-        public FileTypes() {
-        }
-
-        public sealed class ChecksumInfo : IStaticStructure {
-
-            private readonly StructValue __origStructValue;
-
-            public ChecksumInfo() {
-                __origStructValue = CreateEmptyStructValue();
-            }
-
-            private ChecksumInfo(StructValue origStructValue) {
-                if (origStructValue == null) {
-                    throw new System.NullReferenceException();
-                }
-                __origStructValue = origStructValue;
-            }
-
-            public StructType _GetType() {
-                return FileDefinitions.checksumInfo.Value;
-            }
-
-            public StructValue _GetDataValue() {
-                return __origStructValue;
-            }
-
-            public void _Validate() {
-                _GetType().Validate(_GetDataValue());
-            }
-
-            public bool _HasTypeNameOf<T>() where T : IStructure {
-                return BindingsUtil.HasTypeNameOf<T>(__origStructValue);
-            }
-
-            public T _ConvertTo<T>() where T : IStructure {
-                return (T) BindingsUtil.ConvertTo<T>(this);
-            }
-
-            public override bool Equals(Object obj) {
-                return BindingsUtil.AreEqual(this, obj);
-            }
-
-            public override int GetHashCode() {
-                return BindingsUtil.ComputeHashCode(this);
-            }
-
-            public override string ToString() {
-                return BindingsUtil.ConvertToString(this, __origStructValue);
-            }
-
-            private static StructValue CreateEmptyStructValue() {
-                return new StructValue(FileDefinitions.checksumInfo.Value.Name);
-            }
+        public sealed class ChecksumInfo {
         }
     }
 }

@@ -1,61 +1,7 @@
 namespace evteto.vcenter.vm.hardware {
-    using System;
-    using System.Collections.Generic;
-    using evteto.vapi.bindings;
-    using evteto.vapi.bindings.type;
-    using evteto.vapi.data;
     /// <summary>
     /// The <code>IdeAddressInfo</code> structure of a virtual device address.
     /// </summary>
-    public sealed class IdeAddressInfo : IStaticStructure {
-
-        private readonly StructValue __origStructValue;
-
-        public IdeAddressInfo() {
-            __origStructValue = CreateEmptyStructValue();
-        }
-
-        private IdeAddressInfo(StructValue origStructValue) {
-            if (origStructValue == null) {
-                throw new System.NullReferenceException();
-            }
-            __origStructValue = origStructValue;
-        }
-
-        public StructType _GetType() {
-            return StructDefinitions.ideAddressInfo.Value;
-        }
-
-        public StructValue _GetDataValue() {
-            return __origStructValue;
-        }
-
-        public void _Validate() {
-            _GetType().Validate(_GetDataValue());
-        }
-
-        public bool _HasTypeNameOf<T>() where T : IStructure {
-            return BindingsUtil.HasTypeNameOf<T>(__origStructValue);
-        }
-
-        public T _ConvertTo<T>() where T : IStructure {
-            return (T) BindingsUtil.ConvertTo<T>(this);
-        }
-
-        public override bool Equals(Object obj) {
-            return BindingsUtil.AreEqual(this, obj);
-        }
-
-        public override int GetHashCode() {
-            return BindingsUtil.ComputeHashCode(this);
-        }
-
-        public override string ToString() {
-            return BindingsUtil.ConvertToString(this, __origStructValue);
-        }
-
-        private static StructValue CreateEmptyStructValue() {
-            return new StructValue(StructDefinitions.ideAddressInfo.Value.Name);
-        }
+    public sealed class IdeAddressInfo {
     }
 }
