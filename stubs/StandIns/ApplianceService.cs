@@ -171,11 +171,11 @@ namespace StandIns
         static bool Matches(string key, string method, string[] segments, string action)
         {
             string[] parts = key.Split(' ', '?');
-            return parts[0] == method && (parts.Length > 2 ? parts[2] : null) == action && Fits(parts[1], segments);
+            return parts[0] == method && (parts.Length > 2 ? parts[2] : null) == action && Fits(parts[1].Split('/'), segments);
         }
 
-        static bool Fits(string template, string[] segments) =>
-            template.Split('/').Length == segments.Length && template.Split('/').Zip(segments, (t, s) => t == "{}" || t == s).All(match => match);
+        static bool Fits(string[] template, string[] segments) =>
+            template.Length == segments.Length && template.Zip(segments, (t, s) => t == "{}" || t == s).All(match => match);
 
         // the paths without a route whose {} segment is a field of the input
         static readonly string[] Variables = { "/appliance/networking/proxy/{}", "/appliance/recovery/backup/profile/{}",
@@ -185,8 +185,8 @@ namespace StandIns
         {
             if (!(body is IDictionary<string, object> input))
                 return body;
-            var variables = routes.Keys.Select(key => key.Split(' ', '?')[1]).Concat(Variables).Where(template => Fits(template, segments))
-                .SelectMany(template => segments.Where((segment, i) => template.Split('/')[i] == "{}")).ToList();
+            var variables = routes.Keys.Select(key => key.Split(' ', '?')[1]).Concat(Variables).Select(template => template.Split('/'))
+                .Where(template => Fits(template, segments)).SelectMany(template => segments.Where((segment, i) => template[i] == "{}")).ToList();
             var fields = input.Where(field => !(field.Value is string value && variables.Contains(value))).ToList();
             return fields.Count == 0 ? null : fields.Count == 1 ? fields[0].Value : fields.ToDictionary(field => field.Key, field => field.Value);
         }
