@@ -71,7 +71,8 @@ namespace evteto.vapi.bindings
       }
 
       /// <summary>
-      /// The declared error of the same name, else the standard error of that name, else an UnresolvedError.
+      /// The declared error of the same name, else what AnyErrorConverter makes of it: the standard
+      /// error of that name, or an UnresolvedError.
       /// </summary>
       private ApiError ToApiError(ErrorValue error, List<IType> errorTypes)
       {
@@ -84,8 +85,7 @@ namespace evteto.vapi.bindings
                return converter.ConvertToCSharp<ApiError>(error, errorType);
             }
          }
-         ErrorType standard = evteto.vapi.std.errors.StructDefinitions.Find(error.Name);
-         return standard != null ? converter.ConvertToCSharp<ApiError>(error, standard) : new UnresolvedError(error);
+         return converter.ConvertToCSharp<ApiError>(error, new AnyErrorType());
       }
    }
 } // namespace

@@ -86,8 +86,7 @@ namespace EvteTo.Hv
       /// <summary>
       /// Sends the request as the body element named after the operation and returns the
       /// response's returnval, or default(T) when it has none; an array is read from one returnval
-      /// element per item. A SOAP fault is thrown as a
-      /// FaultException with its fault string.
+      /// element per item. A SOAP fault is thrown as a FaultException with its fault string.
       /// </summary>
       internal T Invoke<T>(string operation, object request)
       {
