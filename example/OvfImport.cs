@@ -8,6 +8,7 @@ using System.Text;
 using System.Xml.Linq;
 using EvteTo.Vim;
 using EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling.VimException;
+using EvteTo.VimAutomation.ViCore.Impl.V1.Host.Storage;
 using EvteTo.VimAutomation.ViCore.Impl.V1.Ovf;
 using EvteTo.VimAutomation.ViCore.Impl.V1.Ovf.Import;
 using EvteTo.VimAutomation.ViCore.Interop.V1.Inventory;
@@ -64,6 +65,10 @@ namespace Example
                 }
             }
             catch (VimException error)
+            {
+                Console.WriteLine("006 import: refused: {0}", error.Message);
+            }
+            catch (FileItemNotFoundException error)
             {
                 Console.WriteLine("006 import: refused: {0}", error.Message);
             }
