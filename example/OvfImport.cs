@@ -64,11 +64,7 @@ namespace Example
                         HasManifest(package) ? " and the manifest" : " (the package has no manifest)");
                 }
             }
-            catch (VimException error)
-            {
-                Console.WriteLine("006 import: refused: {0}", error.Message);
-            }
-            catch (FileItemNotFoundException error)
+            catch (Exception error) when (error is VimException || error is FileItemNotFoundException)
             {
                 Console.WriteLine("006 import: refused: {0}", error.Message);
             }
