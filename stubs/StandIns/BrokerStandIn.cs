@@ -4,7 +4,8 @@
 // password, domain, privileges, groups), answers AuthenticationManager_Login with a new session secret (the
 // vdi-session cookie), AdminUserOrGroup_GetLoginView and _GetView with the account's roles and groups,
 // QueryService_Query on ADUserOrGroupSummaryView with its filters, ConnectionServer_List (one returnval
-// for each of the ConnectionServers it holds) and AuthenticationManager_Logout. It refuses a bad password and every other call without a live session.
+// for each of the ConnectionServers it holds) and AuthenticationManager_Logout. It refuses a bad password
+// and every other call without a live session.
 // LoginViewSupported and CallerViewSupported turn off GetLoginView and GetView without an id, as on an
 // older broker.
 using System;
