@@ -108,7 +108,21 @@ namespace EvteTo.VimAutomation.HorizonView.Impl.V1
                      // shows a server whose session has ended.
                      UnregisterClientServer(client, vs);
                      vs = null;
+                     string sessionId = client.ConnectionService.SessionId;
                      client.ConnectionService.LogoutViewServer();
+                     List<ViewServerClient> replacedClients;
+                     if (_replacedClientsMap.TryGetValue(connectionId, out replacedClients))
+                     {
+                        _replacedClientsMap.Remove(connectionId);
+                        foreach (ViewServerClient replacedClient in replacedClients)
+                        {
+                           // Clients connected with the same session secret share the session just logged out.
+                           if (replacedClient.ConnectionService.IsConnected && replacedClient.ConnectionService.SessionId != sessionId)
+                           {
+                              replacedClient.ConnectionService.LogoutViewServer();
+                           }
+                        }
+                     }
                   }
                }
             }
@@ -135,6 +149,15 @@ namespace EvteTo.VimAutomation.HorizonView.Impl.V1
             // The new client takes over the existing count plus one, e.g. an old count of 2
             // becomes 3, and replaces the old client in the map.
             client.RefCount = oldClient.RefCount + 1;  // increment client usage references of the existing client
+            // The replaced client's session is kept open for its existing users and logged out
+            // together with the newest session at final disconnect.
+            List<ViewServerClient> replacedClients;
+            if (!_replacedClientsMap.TryGetValue(client.Uid, out replacedClients))
+            {
+               replacedClients = new List<ViewServerClient>();
+               _replacedClientsMap[client.Uid] = replacedClients;
+            }
+            replacedClients.Add(oldClient);
          }
          else
          {
@@ -190,6 +213,7 @@ namespace EvteTo.VimAutomation.HorizonView.Impl.V1
 
       private readonly object _syncRoot = new object();
       private readonly Dictionary<string, ViewServerClient> _connectionIdClientMap = new Dictionary<string, ViewServerClient>();
+      private readonly Dictionary<string, List<ViewServerClient>> _replacedClientsMap = new Dictionary<string, List<ViewServerClient>>();
 
       #endregion
 

@@ -160,6 +160,8 @@ namespace Tests.HorizonView
             Assert.Equal(first.SessionSecret, vs.SessionSecret);
             ((EvteTo.Hv.Services)vs.ExtensionData).ConnectionServer.ConnectionServer_List();
             Assert.Equal(1, _broker.Count("AuthenticationManager_Login"));
+            // a second connect with the same secret shares that one session, which is logged out once
+            _manager.ConnectViewServer(Server, first.SessionSecret, new Trust(_broker.Certificate));
             _manager.DisconnectViewServer(vs, true);
             // that logged the shared session out, so the first connection's logout is refused
             Assert.Throws<FaultException>(() => _manager.DisconnectViewServer(first, true));
@@ -179,14 +181,15 @@ namespace Tests.HorizonView
             Assert.Equal(0, _broker.Count("AuthenticationManager_Logout"));
             _manager.DisconnectViewServer(second, false);
             Assert.False(Listed(second.Id));
-            Assert.Equal(1, _broker.Count("AuthenticationManager_Logout"));
+            // the last release logs out both sessions, the replaced first one too
+            Assert.Equal(2, _broker.Count("AuthenticationManager_Logout"));
 
             Connect("alice", "pw-a");
             ViewServerInterop fourth = Connect("alice", "pw-a");
             _manager.DisconnectViewServer(fourth, true);
             Assert.Equal(0, fourth.RefCount);
             Assert.False(Listed(fourth.Id));
-            Assert.Equal(2, _broker.Count("AuthenticationManager_Logout"));
+            Assert.Equal(4, _broker.Count("AuthenticationManager_Logout"));
         }
 
         [Fact]
