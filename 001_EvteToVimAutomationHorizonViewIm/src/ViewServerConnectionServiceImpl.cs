@@ -307,6 +307,7 @@ namespace EvteTo.VimAutomation.HorizonView.Impl.V1
             _hviClientImpl.DeRegister();
             _hviClientImpl = null;
             SessionId = null;
+            IsConnected = false;
          }
       }
 

@@ -80,6 +80,7 @@ namespace Tests.HorizonView
             Assert.NotNull(vs.SessionSecret);
             Assert.Equal(new Uri("https://127.0.0.1:" + _broker.Port + "/view-vlsi/sdk"), vs.ServiceUri);
             _manager.DisconnectViewServer(vs, true);
+            Assert.False(vs.IsConnected);
         }
 
         [Fact]
