@@ -53,6 +53,7 @@ namespace evteto.vcenter.vm {
             validators.Add(
                 new UnionValidator("upgrade_policy", upgradePolicyPolicies));
                 
+            upgradePolicyPolicies = new Dictionary<String, List<UnionValidator.FieldData>>();
                 upgradePolicyPolicies.Add(
                     "FAILED", 
                     new List<UnionValidator.FieldData>() { 
