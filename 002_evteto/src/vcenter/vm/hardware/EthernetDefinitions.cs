@@ -181,6 +181,7 @@ namespace evteto.vcenter.vm.hardware {
                     dataMap.Add("VMXNET2", new List<UnionValidator.FieldData>() {
                     });
                     validators.Add(new UnionValidator("type", dataMap));
+                    dataMap = new Dictionary<string, List<UnionValidator.FieldData>>();
                     dataMap.Add("MANUAL", new List<UnionValidator.FieldData>() {
                             new UnionValidator.FieldData("mac_address", false)
                     });
