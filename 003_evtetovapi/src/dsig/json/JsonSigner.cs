@@ -74,11 +74,17 @@ namespace evteto.vapi.dsig.json {
          }
              
          try {
+            RSA rsaKey = privateKey as RSA;
+            if (rsaKey == null) {
+               throw new SignatureException(SIGN_ERROR);
+            }
+            if (!(rsaKey is RSACryptoServiceProvider)) {
+               return Convert.ToBase64String(rsaKey.SignData(UTF_8.GetBytes(payload), HashAlgorithmName.SHA256, RSASignaturePadding.Pkcs1));
+            }
             // Unfortunate workaround to build a new RSA crypto service
             // provider with the right key parameters and algorithm
             using (RSACryptoServiceProvider rsa = new RSACryptoServiceProvider()) {
-               // The cast throws InvalidCastException for any key that is not an
-               // RSACryptoServiceProvider, and that exception is not caught below.
+               // Only RSACryptoServiceProvider keys reach this point, so the cast is safe.
                RSACryptoServiceProvider tmp = (RSACryptoServiceProvider)privateKey;
                // Exporting with true includes the private parameters, which the copy needs in
                // order to sign.
