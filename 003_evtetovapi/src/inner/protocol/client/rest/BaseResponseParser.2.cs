@@ -21,9 +21,9 @@ namespace evteto.vapi.inner.protocol.client.rest {
       public virtual MethodResult Parse(string serviceId, string operationId, HttpResponse response) {
           IDataValue result;
           ErrorValue error = null;
-          // Only exactly 200 counts as success; 201, 204 and other 2xx codes go through the error
+          // Any 2xx code counts as success; other codes go through the error
           // converter.
-          if (response.GetStatusCode() != 200) {
+          if (response.GetStatusCode() < 200 || response.GetStatusCode() >= 300) {
               error = ParseError(response);
               result = null;
           }
