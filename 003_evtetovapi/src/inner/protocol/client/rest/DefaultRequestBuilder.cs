@@ -36,11 +36,9 @@ namespace evteto.vapi.inner.protocol.client.rest {
       /// {@inheritDoc}
       /// </summary>
       public RestMetadataBasedHttpRequestBuilder HttpRequestBuilder {
-          // This auto-property has its own backing field and is never assigned here, so it reads
-          // null; the constructor's builder is reachable through GetHttpRequestBuilder or the
-          // protected field.
-          get;
-          private set;
+          // Backed by the protected field assigned in the constructor.
+          get { return httpRequestBuilder; }
+          private set { httpRequestBuilder = value; }
       }
 
       /// <summary>
