@@ -127,7 +127,7 @@ namespace evteto.vapi.inner.protocol.client.rpc
           // so "content-type" goes to the request headers.
           if (kv.Key.Equals(HEADER_CONTENT_TYPE) && httpRequest.Content != null)
           {
-            httpRequest.Content.Headers.ContentType = new System.Net.Http.Headers.MediaTypeHeaderValue(value);
+            httpRequest.Content.Headers.ContentType = System.Net.Http.Headers.MediaTypeHeaderValue.Parse(value);
           }
           else if (!kv.Key.Equals(HEADER_CONTENT_TYPE))
           {
