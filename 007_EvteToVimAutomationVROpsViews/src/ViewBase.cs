@@ -319,12 +319,11 @@ namespace EvteTo.VimAutomation.VROps.Views
         }
 
         /// <summary>
-        /// Map parameters are ignored when no plain query parameters exist, since this returns
-        /// early on a null QueryParams.
+        /// Returns early when neither plain nor map query parameters exist.
         /// </summary>
         private static string BuildUrlQuery(Params parameters, IDictionary<string, object> urlArgs)
         {
-            if (parameters.QueryParams == null)
+            if (parameters.QueryParams == null && parameters.MapQueryParams == null)
             {
                 return string.Empty;
             }
