@@ -16,7 +16,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Ovf.Hashing
          _innerStream = new Sha1Stream(innerStream);
       }
 
-      public string ActualChechsum
+      public string ActualChecksum
       {
          get
          {

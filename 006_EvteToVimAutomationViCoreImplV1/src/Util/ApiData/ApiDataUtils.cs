@@ -70,7 +70,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Util.ApiData
       /// <summary>
       /// Value is 1,073,741,824 bytes (1024 cubed).
       /// </summary>
-      internal readonly static Decimal BYTES_IN_GYGABYTE = 1024M * 1024M * 1024M;
+      internal readonly static Decimal BYTES_IN_GIGABYTE = 1024M * 1024M * 1024M;
 
       // Defines the ObjectContent to ApiPropertyArray mapping
       internal static Dictionary<string, ApiPropertyData[]> _typePropertyList = new Dictionary<string, ApiPropertyData[]> 

@@ -35,7 +35,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Util.ApiData
             {
                var values = (Dictionary<string, object>)properties;
                return (Convert.ToDecimal(values["summary.storage.committed"]) +
-                       Convert.ToDecimal(values["summary.storage.uncommitted"])) / ApiDataUtils.BYTES_IN_GYGABYTE;
+                       Convert.ToDecimal(values["summary.storage.uncommitted"])) / ApiDataUtils.BYTES_IN_GIGABYTE;
             }
          }
       };
