@@ -73,7 +73,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Ovf.Import
                          HttpNfcLeaseInfo leaseInfo)
       {
          var absPathFileItems = new List<OvfFileItem>();
-         var webPathFileItem = new List<OvfFileItem>();
+         var webPathFileItems = new List<OvfFileItem>();
          var relativePathItems = new List<OvfFileItem>();
 
          foreach (OvfFileItem fileItem in importSpecResult.FileItem)
@@ -86,7 +86,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Ovf.Import
             Uri uri;
             if (Uri.TryCreate(fileItem.Path, UriKind.Absolute, out uri))
             {
-               webPathFileItem.Add(fileItem);
+               webPathFileItems.Add(fileItem);
                continue;
             }
 
@@ -96,7 +96,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Ovf.Import
          // First upload the file items that have absolute path.
          UploadAbsolutePathFileItems(absPathFileItems, host, task, lease, leaseInfo);
          // Then upload the file items that have a valid web address.
-         UploadWebFileItems(webPathFileItem, host, task, lease, leaseInfo);
+         UploadWebFileItems(webPathFileItems, host, task, lease, leaseInfo);
          // Lastly upload the relative items.
          UploadRelativeFileItems(relativePathItems, host, task, lease, leaseInfo);
 
@@ -354,12 +354,12 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Ovf.Import
 
          if (webResponse.StatusCode != HttpStatusCode.Created)
          {
-            string fullExcpetionMessage;
+            string responseBody;
             using (Stream stream = webResponse.GetResponseStream())
             {
                using (var sr = new StreamReader(stream))
                {
-                  fullExcpetionMessage = sr.ReadToEnd();
+                  responseBody = sr.ReadToEnd();
                }
             }
 
@@ -369,12 +369,12 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Ovf.Import
                null, null,
                typeof(VimException.ViError), ResourceHelper.ResourceService, null,
                string.Format(
-                  "{0}: {1}", webResponse.StatusCode, fullExcpetionMessage));
+                  "{0}: {1}", webResponse.StatusCode, responseBody));
          }
 
-         string downloadHash = webResponse.Headers["x-content-sha1"];
+         string hostHash = webResponse.Headers["x-content-sha1"];
          webResponse.Close();
-         if (downloadHash != uploadHash)
+         if (hostHash != uploadHash)
          {
             throw ExceptionHelper.CreateClientSideException(
                "ViCore_VappServiceImpl_ImportVApp_DiskUploadErrorHash",
