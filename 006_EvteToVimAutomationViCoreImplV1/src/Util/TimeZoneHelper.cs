@@ -190,8 +190,8 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Util
          else
          {
             // Lists every matching name in the error so the user can narrow the pattern.
-            var foundTimeZone = string.Join(", ", matchingTimeZoneList.ConvertAll(input => input.Value).ToArray());  
-            throw new Exception(string.Format(Strings.Common_TimeZoneHelper_TryGetTimeZoneByName_MultipleTimeZoneFound, timeZoneName, foundTimeZone)); 
+            var matchingNames = string.Join(", ", matchingTimeZoneList.ConvertAll(input => input.Value).ToArray());  
+            throw new Exception(string.Format(Strings.Common_TimeZoneHelper_TryGetTimeZoneByName_MultipleTimeZoneFound, timeZoneName, matchingNames)); 
          }
 
          return timeZoneId;

@@ -20,11 +20,11 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Util
          _dictionary = new Dictionary<TKey, TValue>();
 
          // Create case sensitive dictionary for retrieving value
-         _getValueWhereKey = strValue => _dictionary[strValue];
+         _getValueWhereKey = key => _dictionary[key];
 
          // Create case sensitive (reverse) dictionary for retrieving key
-         _getKeyWhereValue = intValue => _dictionary
-            .Where(kvp => Equals(kvp.Value, intValue)).Select(kvp => kvp.Key).Single();
+         _getKeyWhereValue = value => _dictionary
+            .Where(kvp => Equals(kvp.Value, value)).Select(kvp => kvp.Key).Single();
       }
 
       /// <summary>

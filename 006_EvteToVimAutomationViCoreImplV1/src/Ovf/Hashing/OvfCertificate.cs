@@ -44,15 +44,15 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Ovf.Hashing
       {
          // File format: "SHA1(file)= signature -----BEGIN CERTIFICATE-----\n data \n-----END CERTIFICATE-----"
          // Regex will look for the file name, hash and data
-         string regex = string.Format(
+         string certificatePattern = string.Format(
             "{0}(?<cert>[0-9a-zA-Z+/=\\n\\r]+){1}",
             CERTIFICATE_HEADER, CERTIFICATE_FOOTER);
-         string regex2 = string.Format(
+         string contentPattern = string.Format(
             "^{0}[\\n\\r]+{1}",
             "SHA1\\((?<file>.*)\\)= (?<hash>[0-9a-fA-F]+)",
-            regex);
+            certificatePattern);
 
-         Match match = Regex.Match(content, regex2, RegexOptions.IgnoreCase);
+         Match match = Regex.Match(content, contentPattern, RegexOptions.IgnoreCase);
          if (!match.Success)
          {
             throw ExceptionHelper.CreateClientSideException(
