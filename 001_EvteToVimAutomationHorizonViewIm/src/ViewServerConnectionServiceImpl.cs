@@ -59,10 +59,9 @@ namespace EvteTo.VimAutomation.HorizonView.Impl.V1
          // already goes over it.
          ConnectHviClient(certificateValidator);
          Hv.SecureString passWord = new Hv.SecureString();
-         Encoding utf8 = Encoding.UTF8;
          // The password is turned into a plain string and then into UTF-8 bytes, as the login call
          // takes the bytes form.
-         passWord.Utf8String = utf8.GetBytes(CommonUtil.ConvertSecureStringToString(password));
+         passWord.Utf8String = Encoding.UTF8.GetBytes(CommonUtil.ConvertSecureStringToString(password));
 
          try
          {
@@ -135,9 +134,9 @@ namespace EvteTo.VimAutomation.HorizonView.Impl.V1
          bool hasPrivilege = false;
          if (adminUserOrGroupView.Roles != null)
          {
-            foreach (Hv.RoleInfo i in adminUserOrGroupView.Roles)
+            foreach (Hv.RoleInfo role in adminUserOrGroupView.Roles)
             {
-               if (Array.Exists(i.Base.Privileges, element => element == "GLOBAL_ADMIN_SDK_INTERACTIVE"))
+               if (Array.Exists(role.Base.Privileges, element => element == "GLOBAL_ADMIN_SDK_INTERACTIVE"))
                {
                   hasPrivilege = true;
                   break;
@@ -146,9 +145,9 @@ namespace EvteTo.VimAutomation.HorizonView.Impl.V1
          }
          if (!hasPrivilege && (adminUserOrGroupView.GroupViews != null))
          {
-            foreach (Hv.AdminUserOrGroupView i in adminUserOrGroupView.GroupViews)
+            foreach (Hv.AdminUserOrGroupView groupView in adminUserOrGroupView.GroupViews)
             {
-               hasPrivilege = hasGlobalAdminSdkInteractivePrivilege(i);
+               hasPrivilege = hasGlobalAdminSdkInteractivePrivilege(groupView);
                if (hasPrivilege)
                {
                   break;
@@ -233,8 +232,7 @@ namespace EvteTo.VimAutomation.HorizonView.Impl.V1
             Hv.AdminUserOrGroupLoginView adminUserOrGroupLoginView = this._hviClientImpl.Services.AdminUserOrGroup.AdminUserOrGroup_GetLoginView();
             foreach (Hv.AdminUserOrGroupPrivilegesInfo info in adminUserOrGroupLoginView.PrivilegesInfo)
             {
-               string[] arrPrivileges = info.Privileges;
-               if (this.isPrivilegePresent("GLOBAL_ADMIN_SDK_INTERACTIVE", arrPrivileges))
+               if (this.isPrivilegePresent("GLOBAL_ADMIN_SDK_INTERACTIVE", info.Privileges))
                {
                   hasPrivilege = true;
                   break;

@@ -101,8 +101,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Ovf.Hashing
 
       public CertificateStatus CheckIfTrusted()
       {
-         var acceptable = CertificateChecker.ValidateX509(_certificate);
-         return acceptable;
+         return CertificateChecker.ValidateX509(_certificate);
       }
    }
 }

@@ -60,11 +60,10 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Util.ApiData
       /// </summary>
       internal static Lazy<Dictionary<ApiPropertyData, Object>> GetLazyProperties(Vim.ManagedObjectReference vmMoRef, Task<Vim.ObjectContent[]> task)
       {
-         var lazyObj = new Lazy<Dictionary<ApiData.ApiPropertyData, object>>(() =>
+         return new Lazy<Dictionary<ApiData.ApiPropertyData, object>>(() =>
          {
-            return Converter.UniversalConverter.Convert(task.Result.Single(content => ((Vim.ManagedObjectReference)content.Obj).Equals(vmMoRef)));
+            return Converter.UniversalConverter.Convert(task.Result.Single(content => content.Obj.Equals(vmMoRef)));
          });
-         return lazyObj;
       }
 
       /// <summary>
