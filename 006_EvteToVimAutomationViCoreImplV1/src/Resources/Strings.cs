@@ -3,7 +3,7 @@ using System.Resources;
 namespace EvteTo.VimAutomation.ViCore.Impl.Resources
 {
    /// <summary>
-   /// The texts of Strings.resx: the messages of the errors 006 reports, in the culture of the current UI.
+   /// The texts of Strings.resx: the messages of the errors this assembly reports, in the culture of the current UI.
    /// </summary>
    internal class Strings
    {
