@@ -11,7 +11,7 @@ namespace EvteTo.VimAutomation.VROps.Views
         /// <summary>
         /// Posts the query body to the alert notes query endpoint. The page and pageSize arguments
         /// travel as query arguments and stay null unless the caller sets them. There is no
-        /// cancellation overload here, unlike the other calls in this class.
+        /// cancellation overload here, unlike the other Async calls in this class.
         /// </summary>
         [EmitterInfo(Operation = "Post", Href = "/api/alerts/notes/query")]
         public async Task<AlertNotes> QueryAlertNotesAsync(AlertNotesQuery input, int? page = null, int? pageSize = null)

@@ -9,8 +9,8 @@ namespace EvteTo.VimAutomation.VROps.Views
     public partial class ServerApi : Views.ViewBase
     {
         /// <summary>
-        /// Lists the stored credentials. Both filters are arrays that ConvertArrayToString folds
-        /// into a single query value each. Leaving both null asks for the listing with no id or
+        /// Lists the stored credentials. Both filters are arrays; each element is sent as its own
+        /// repeated query value (id=a&amp;id=b). Leaving both null asks for the listing with no id or
         /// adapter kind filter.
         /// </summary>
         [EmitterInfo(Operation = "Get", Href = "/api/credentials")]

@@ -34,7 +34,7 @@ namespace Tests.ViCoreImpl
         }
 
         /// <summary>
-        /// Writes name.mf with a SHA1 line for each of the files, and returns its bytes.
+        /// Writes the manifest file name with a SHA1 line for each of the files, and returns its bytes.
         /// </summary>
         public byte[] WriteManifest(string name, params string[] files)
         {
