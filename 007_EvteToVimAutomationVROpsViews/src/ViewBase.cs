@@ -306,9 +306,7 @@ namespace EvteTo.VimAutomation.VROps.Views
                 }
             }
 
-            string query = BuildUrlQuery(parameters, urlArgs);
-
-            return query;
+            return BuildUrlQuery(parameters, urlArgs);
         }
 
         protected class Params

@@ -25,7 +25,7 @@ namespace EvteTo.VimAutomation.VROps.Views
         public static ViewException TransformHttpException(HttpResponseException serverException)
         {
             var body = serverException.GetResponseBodyAsString();
-            var error = GetErrorFromHttpException(body);
+            var error = ParseErrorMessage(body);
 
             if (error == null)
             {
@@ -33,14 +33,14 @@ namespace EvteTo.VimAutomation.VROps.Views
                                          serverException.GetResponseBodyAsString(), null, serverException);
             }
 
-            var transformedException = new ErrorMessage((IRestOperations)null, error);
-            var message = transformedException.Message ?? String.Empty;
+            var serverError = new ErrorMessage(null, error);
+            var message = serverError.Message ?? String.Empty;
 
             // A detail named "errorMessage" holds the fuller text and replaces the short message
             // when present.
-            if (transformedException.MoreInformation != null)
+            if (serverError.MoreInformation != null)
             {
-                var infos = from info in transformedException.MoreInformation
+                var infos = from info in serverError.MoreInformation
                             where info.Name == "errorMessage"
                             select info.Value;
 
@@ -54,10 +54,10 @@ namespace EvteTo.VimAutomation.VROps.Views
 
             // Each validation failure is appended on its own line, e.g. "[name] : must not be
             // empty".
-            if (transformedException.ValidationFailures != null
-                && transformedException.ValidationFailures.Any())
+            if (serverError.ValidationFailures != null
+                && serverError.ValidationFailures.Any())
             {
-                var validationMessages = from failure in transformedException.ValidationFailures
+                var validationMessages = from failure in serverError.ValidationFailures
                                          select FormatFailure(failure);
 
                 var allValidationFailures = String.Join("\n", validationMessages);
@@ -68,7 +68,7 @@ namespace EvteTo.VimAutomation.VROps.Views
             // Falls back to the HTTP message so the exception text is never blank.
             message = String.IsNullOrWhiteSpace(message) ? serverException.Message : message;
 
-            return new ViewException(message, transformedException, serverException);
+            return new ViewException(message, serverError, serverException);
         }
 
         private static string FormatFailure(ValidationFailure failure)
@@ -86,25 +86,22 @@ namespace EvteTo.VimAutomation.VROps.Views
         /// Returns null for any body that is not a parsable error document, including malformed
         /// XML. External entity resolution is turned off on both readers.
         /// </summary>
-        private static errorMessage GetErrorFromHttpException(string response)
+        private static errorMessage ParseErrorMessage(string responseBody)
         {
-            errorMessage error;
             var serializer = new XmlSerializer(typeof(errorMessage));
 
-            using (XmlReader isErrorMessage = new XmlTextReader(new StringReader(response)) { XmlResolver = null })
+            using (XmlReader probeReader = new XmlTextReader(new StringReader(responseBody)) { XmlResolver = null })
             {
                 try
                 {
                     // CanDeserialize advances its reader, so a fresh reader over the same string
                     // is used for the real parse.
-                    if (serializer.CanDeserialize(isErrorMessage))
+                    if (serializer.CanDeserialize(probeReader))
                     {
-                        using (XmlReader reader = new XmlTextReader(new StringReader(response)) { XmlResolver = null })
+                        using (XmlReader reader = new XmlTextReader(new StringReader(responseBody)) { XmlResolver = null })
                         {
-                            error = (errorMessage)serializer.Deserialize(reader);
+                            return (errorMessage)serializer.Deserialize(reader);
                         }
-
-                        return error;
                     }
                 }
                 catch

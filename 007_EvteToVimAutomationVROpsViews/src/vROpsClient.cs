@@ -14,7 +14,7 @@ namespace EvteTo.VimAutomation.VROps.Views
     public class vROpsClient
     {
         internal const string AUTHORIZATION_HEADER = "Authorization";
-        internal const string AUTHORIZATION_TOKEN_HEADER = "vRealizeOpsToken";
+        internal const string AUTHORIZATION_TOKEN_SCHEME = "vRealizeOpsToken";
 
         public RestTemplate RestClient { get; private set; }
         public string SessionKey { get; private set; }
@@ -43,7 +43,7 @@ namespace EvteTo.VimAutomation.VROps.Views
 
                 // Added only after the token is acquired, so the sign-in request itself carries no
                 // token header.
-                this.RestClient.RequestInterceptors.Add(new AuthenticationRequestFactoryInterceptor(AUTHORIZATION_HEADER, String.Format("{0} {1}", AUTHORIZATION_TOKEN_HEADER, this.SessionKey)));
+                this.RestClient.RequestInterceptors.Add(new AuthenticationRequestFactoryInterceptor(AUTHORIZATION_HEADER, String.Format("{0} {1}", AUTHORIZATION_TOKEN_SCHEME, this.SessionKey)));
                 this.IsConnected = true;
             }
             catch
@@ -65,7 +65,7 @@ namespace EvteTo.VimAutomation.VROps.Views
 
             try
             {
-                RestClient.RequestInterceptors.Add(new AuthenticationRequestFactoryInterceptor(AUTHORIZATION_HEADER, String.Format("{0} {1}", AUTHORIZATION_TOKEN_HEADER, sessionKey)));
+                RestClient.RequestInterceptors.Add(new AuthenticationRequestFactoryInterceptor(AUTHORIZATION_HEADER, String.Format("{0} {1}", AUTHORIZATION_TOKEN_SCHEME, sessionKey)));
 
                 this.ServerApi.GetCurrentVersionOfServer();
 
@@ -84,7 +84,7 @@ namespace EvteTo.VimAutomation.VROps.Views
 
         private RestTemplate CreateClient(Uri serverUri)
         {
-            var client = new RestTemplate
+            return new RestTemplate
             {
                 BaseAddress = serverUri,
                 RequestInterceptors =
@@ -96,8 +96,6 @@ namespace EvteTo.VimAutomation.VROps.Views
                         new PatchedXmlHttpMessageConverter()
                     }
             };
-
-            return client;
         }
 
         /// <summary>

@@ -37,8 +37,7 @@ namespace EvteTo.VimAutomation.VROps.Views.Util
                 }
             }
 
-            var reader = document.CreateReader();
-            return base.ReadXml<T>(reader);
+            return base.ReadXml<T>(document.CreateReader());
         }
 
         private static void PatchElement(XElement element, string correctNamespace)

@@ -9,12 +9,12 @@ namespace EvteTo.VimAutomation.VROps.Views.Util.Authentication
     public class AuthenticationRequestFactoryInterceptor : IClientHttpRequestFactoryInterceptor
     {
         private readonly string _authenticationHeader;
-        private readonly string _sessionKey;
+        private readonly string _headerValue;
 
         public AuthenticationRequestFactoryInterceptor(string authenticationHeader, string sessionKey)
         {
             _authenticationHeader = authenticationHeader;
-            _sessionKey = sessionKey;
+            _headerValue = sessionKey;
         }
 
         public IClientHttpRequest Create(IClientHttpRequestFactoryCreation creation)
@@ -23,7 +23,7 @@ namespace EvteTo.VimAutomation.VROps.Views.Util.Authentication
 
             // Add instead of set, so installing a second interceptor on the same client sends the
             // header twice.
-            request.Headers.Add(_authenticationHeader, _sessionKey);
+            request.Headers.Add(_authenticationHeader, _headerValue);
             return request;
         }
     }
