@@ -56,8 +56,7 @@ namespace evteto.vapi.inner.bindings {
          // Progress itself checks the range; that failure is rethrown as a bindings error so
          // callers handle a single exception type.
          try {
-            // Progress instance check for validity of arguments.
-            // min <= current <= max
+            // Progress checks that no value is negative and that min <= max.
             return new Progress(min, max, current);
          }
          catch (ArgumentException e) {

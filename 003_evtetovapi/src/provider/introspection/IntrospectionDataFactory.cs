@@ -67,14 +67,7 @@ namespace evteto.vapi.provider.introspection
         /// The wire name for integer types is LONG, and FromDataDefinitionImpl maps it to
         /// IntegerDefinition.
         /// </summary>
-        public static readonly string DATA_TYPE_LONG = "LONG"; // Intentionally
-        // defined as
-        // 'LONG' instead
-        // of 'INTEGER'
-        // due to API
-        // review
-        // issues
-        // VAPI-290,VAPI-291.
+        public static readonly string DATA_TYPE_LONG = "LONG"; // Intentionally 'LONG' instead of 'INTEGER'.
         public static readonly string DATA_TYPE_DOUBLE = "DOUBLE";
         public static readonly string DATA_TYPE_BOOLEAN = "BOOLEAN";
         public static readonly string DATA_TYPE_BINARY = "BINARY";

@@ -24,7 +24,7 @@ namespace evteto.vapi.inner.protocol.client.rest {
       /// {@inheritDoc}
       /// </summary>
       protected override IDataValue ParseBody(string serviceId, string operationId, HttpResponse response) {
-          // Called by BaseResponseParser only for status 200; any other status goes to ParseError
+          // Called by BaseResponseParser only for a 2xx status; any other status goes to ParseError
           // instead.
           return bodyConverter.GetResult(serviceId, operationId, response);
       }

@@ -33,12 +33,11 @@ namespace evteto.vapi.inner.protocol.client.rest {
       /// {@inheritDoc}
       /// </summary>
       public override byte[] BuildBody(StructValue input) {
-          // Only the named body field is serialized; other input fields reach the request only
-          // through the path, query or header maps.
+          // The named body field is serialized; with no body field, POST, PUT and PATCH send the
+          // whole input and other methods send no body.
           IDataValue bodyValue = httpRequestBuilder.GetRequestBodyValue(input);
 
-          // No body field, or a null field value, gives a request with no body rather than a
-          // serialized null.
+          // A null body value gives a request with no body rather than a serialized null.
           if (bodyValue == null) {
               return null;
           }

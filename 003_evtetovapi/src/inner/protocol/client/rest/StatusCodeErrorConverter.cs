@@ -81,8 +81,8 @@ namespace evteto.vapi.inner.protocol.client.rest {
           ERROR_MAP.TryGetValue(response.GetStatusCode(), out bindingType);
 
           if (bindingType == null) {
-              // An unmapped status, including any 1xx, 3xx or non-200 2xx, throws instead of
-              // returning an error value, so Parse fails for it.
+              // An unmapped status, such as any 1xx or 3xx, throws instead of returning an error
+              // value, so Parse fails for it.
               throw new Exception("Unknown status code " + response.GetStatusCode());
           }
 
