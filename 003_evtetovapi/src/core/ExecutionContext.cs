@@ -32,8 +32,8 @@ namespace evteto.vapi.core {
          public ApplicationData(IDictionary<String, String> appData) {
             // The data is copied before wrapping, so later changes to the caller's map do not show
             // up. A null map throws.
-            Dictionary<String, String> temMap = new Dictionary<String, String>(appData);
-            WireData = new ReadOnlyDictionary<String, String>(temMap);
+            Dictionary<String, String> copy = new Dictionary<String, String>(appData);
+            WireData = new ReadOnlyDictionary<String, String>(copy);
          }
 
          #endregion

@@ -137,15 +137,15 @@ namespace evteto.vapi.std
 
         private static IDataValue ConvertArgsToDataValue(String[] args)
         {
-            ListValue lv = new ListValue();
+            ListValue argsValue = new ListValue();
             if (args != null)
             {
-                foreach (string arg1 in args)
+                foreach (string arg in args)
                 {
-                    lv.Add(new StringValue(arg1));
+                    argsValue.Add(new StringValue(arg));
                 }
             }
-            return lv;
+            return argsValue;
         }
 
         /// <summary>

@@ -54,14 +54,14 @@ namespace evteto.vapi.inner.protocol.client.rest {
           IDictionary<string, IDataValue> attributes = new Dictionary<string, IDataValue>();
           // The authentication timeout header is copied into the result attributes whatever the
           // status, so errors carry it too.
-          string tmhead = response.GetFirstHeaderValue(SecurityContext.AUTHN_TIMEOUT);
-          if (tmhead != null && !tmhead.Equals("")) {
+          string timeoutHeader = response.GetFirstHeaderValue(SecurityContext.AUTHN_TIMEOUT);
+          if (timeoutHeader != null && !timeoutHeader.Equals("")) {
               try {
                   // A value that int.Parse rejects, such as "abc" or one beyond Int32 range, is
                   // dropped silently and no attribute is set.
-                  int tmv = int.Parse(tmhead);
-                  IntegerValue tmout = new IntegerValue(tmv);
-                  attributes.Add(Constants.AUTHN_TIMEOUT, tmout);
+                  int timeoutSeconds = int.Parse(timeoutHeader);
+                  IntegerValue timeoutValue = new IntegerValue(timeoutSeconds);
+                  attributes.Add(Constants.AUTHN_TIMEOUT, timeoutValue);
               } catch (Exception ignored) { }
           }
           return attributes;
