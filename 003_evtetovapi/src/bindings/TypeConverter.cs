@@ -255,12 +255,11 @@ namespace evteto.vapi.bindings
                val = ConvertUtil.NarrowType<OptionalValue>(value);
             }
 
-            OptionalValue optionalVal = val;
             // An unset optional gives default(R), which is null for reference types and zero or
             // false for value types.
-            if (optionalVal.IsSet)
+            if (val.IsSet)
             {
-               this.output = converter.ConvertToCSharp<R>(optionalVal.Value, type.ElementType);
+               this.output = converter.ConvertToCSharp<R>(val.Value, type.ElementType);
             }
             else
             {
@@ -344,8 +343,7 @@ namespace evteto.vapi.bindings
             IDataValue listValue = ConvertDynamically(true) ? 
                new ListValue() : value;
 
-            ListValue list = ConvertUtil.NarrowType<ListValue>(listValue);
-            return list;
+            return ConvertUtil.NarrowType<ListValue>(listValue);
          }
 
          /// <summary>

@@ -78,7 +78,7 @@ namespace evteto.vapi.std
 
       public T _ConvertTo<T>() where T : IStructure
       {
-         return (T)BindingsUtil.ConvertTo<T>(this);
+         return BindingsUtil.ConvertTo<T>(this);
       }
 
       public override bool Equals(Object obj)

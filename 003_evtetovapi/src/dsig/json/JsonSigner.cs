@@ -84,11 +84,9 @@ namespace evteto.vapi.dsig.json {
             // Unfortunate workaround to build a new RSA crypto service
             // provider with the right key parameters and algorithm
             using (RSACryptoServiceProvider rsa = new RSACryptoServiceProvider()) {
-               // Only RSACryptoServiceProvider keys reach this point, so the cast is safe.
-               RSACryptoServiceProvider tmp = (RSACryptoServiceProvider)privateKey;
                // Exporting with true includes the private parameters, which the copy needs in
                // order to sign.
-               rsa.FromXmlString(tmp.ToXmlString(true));
+               rsa.FromXmlString(rsaKey.ToXmlString(true));
                // The OID for SHA256 tells SignData which hash to apply before signing, matching
                // the RS256 name advertised in the request.
                byte[] SignedHashValue = rsa.SignData(UTF_8.GetBytes(payload), CryptoConfig.MapNameToOID(SHA256_HASHER_NAME));

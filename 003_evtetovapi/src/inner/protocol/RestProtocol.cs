@@ -61,16 +61,15 @@ namespace evteto.vapi.inner.protocol
           BuildResponseParser());
       // Without a configured authenticator, the stub's user and password go as Basic
       // authorization.
-      var authPre = BuildRestAuthenticator(config) ?? new client.rest.authn.BasicAuthenticationAppender();
-      client.PreProcessors = new List<RequestPreProcessor>() { authPre };
+      var authenticator = BuildRestAuthenticator(config) ?? new client.rest.authn.BasicAuthenticationAppender();
+      client.PreProcessors = new List<RequestPreProcessor>() { authenticator };
 
       return client;
     }
 
     private RequestPreProcessor BuildRestAuthenticator(Configuration config)
     {
-      var authenticator = config.GetProperty<RequestPreProcessor>(RestRequestAuthenticatorConfig);
-      return authenticator;
+      return config.GetProperty<RequestPreProcessor>(RestRequestAuthenticatorConfig);
     }
 
     private RequestBuilderFactory BuildRequestBuilderFactory(string url,
@@ -85,8 +84,7 @@ namespace evteto.vapi.inner.protocol
       var deserializer = new JsonDirectDeserializer();
       var bodyConverter = new DefaultBodyConverter(deserializer);
       var errorConverter = new StatusCodeErrorConverter(bodyConverter);
-      var responseParser = new DefaultResponseParser(bodyConverter, errorConverter);
-      return responseParser;
+      return new DefaultResponseParser(bodyConverter, errorConverter);
     }
 
     private DirectSerializer BuildSerializer()
@@ -102,9 +100,8 @@ namespace evteto.vapi.inner.protocol
     private OperationRestMetadataProvider BuildRestMetadataProvider(
       Configuration config)
     {
-      var provider = new BindingsOperationRestMetadataProvider(
+      return new BindingsOperationRestMetadataProvider(
           ResolveRestMetadata(config));
-      return provider;
     }
 
     /// <summary>
@@ -114,22 +111,21 @@ namespace evteto.vapi.inner.protocol
     /// </summary>
     private List<OperationDef> ResolveRestMetadata(Configuration config)
     {
-      var interf = config.GetProperty<System.Type>("vapi.interface");
+      var interfaceType = config.GetProperty<System.Type>("vapi.interface");
       // Without an interface type the definitions cannot be located, so this fails early with a
       // clear message.
-      if (interf == null)
+      if (interfaceType == null)
       {
         var msg = "Failed to load REST metadata for the service, since its Type is not specified.";
         logger.Error(msg);
         throw new Exception(msg);
       }
 
-      var defsClassName = interf.FullName + DefinitionsClassNameSuffix;
+      var defsClassName = interfaceType.FullName + DefinitionsClassNameSuffix;
       // If that type is missing, GetType returns null and the next line throws
       // NullReferenceException.
-      var defClass = interf.Assembly.GetType(defsClassName);
-      var opDefs = (List<OperationDef>)defClass.GetField(OperationDefsFieldName).GetValue(null);
-      return opDefs;
+      var defClass = interfaceType.Assembly.GetType(defsClassName);
+      return (List<OperationDef>)defClass.GetField(OperationDefsFieldName).GetValue(null);
     }
   }
 }

@@ -34,9 +34,7 @@ namespace evteto.vapi.inner.protocol.client.rpc
 
       var httpResponseMessage = await httpClient.SendAsync(httpRequestMessage);
 
-      HttpResponse httpResponse = new CSharpHttpResponse(httpResponseMessage);
-
-      return httpResponse;
+      return new CSharpHttpResponse(httpResponseMessage);
     }
 
     /// <summary>

@@ -23,9 +23,7 @@ namespace evteto.vapi.inner.protocol.common.http
     public static String ReplacePathVariables(String template, IDictionary<String, String> vars)
     {
       // The lazy quantifier keeps "{a}/{b}" as two matches instead of one spanning both.
-      var replaced = Regex.Replace(template, "\\{(.+?)\\}", match => Replace(match, vars));
-
-      return replaced;
+      return Regex.Replace(template, "\\{(.+?)\\}", match => Replace(match, vars));
     }
 
     private static String Replace(Match match, IDictionary<String, String> vars)
