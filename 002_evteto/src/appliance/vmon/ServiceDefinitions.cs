@@ -33,18 +33,18 @@ namespace evteto.appliance.vmon
             fields.Add("health_messages", new OptionalType(new ListType(new TypeReferenceImpl(new System.Lazy<IType>(() => evteto.vapi.std.StructDefinitions.localizableMessage.Value)))));
             List<ConstraintValidator> validators = null;
             validators = new List<ConstraintValidator>(1);
-            var unionValidatorMap_2270258 = new Dictionary<System.String, List<UnionValidator.FieldData>>();
-            unionValidatorMap_2270258.Add("STARTED", new List<UnionValidator.FieldData>() {
+            var unionValidatorMap = new Dictionary<System.String, List<UnionValidator.FieldData>>();
+            unionValidatorMap.Add("STARTED", new List<UnionValidator.FieldData>() {
                 new UnionValidator.FieldData("health",false)
                 , new UnionValidator.FieldData("health_messages",false)
                 });
-            unionValidatorMap_2270258.Add("STARTING", new List<UnionValidator.FieldData>() {});
-            unionValidatorMap_2270258.Add("STOPPING", new List<UnionValidator.FieldData>() {});
-            unionValidatorMap_2270258.Add("STOPPED", new List<UnionValidator.FieldData>() {});
+            unionValidatorMap.Add("STARTING", new List<UnionValidator.FieldData>() {});
+            unionValidatorMap.Add("STOPPING", new List<UnionValidator.FieldData>() {});
+            unionValidatorMap.Add("STOPPED", new List<UnionValidator.FieldData>() {});
             // Ties which optional fields are allowed to the value of "state". Only STARTED lists
             // "health" and "health_messages", and both are marked false rather than required. In
             // STARTING, STOPPING or STOPPED neither field may be set.
-            validators.Add(new UnionValidator("state", unionValidatorMap_2270258));
+            validators.Add(new UnionValidator("state", unionValidatorMap));
             // Values of this struct bind to ServiceTypes.Info, while the operation inputs below
             // bind to a generic StructValue.
             return new StructType("com.evteto.appliance.vmon.service.info", fields, typeof (ServiceTypes.Info), validators, false, null);

@@ -53,22 +53,22 @@ namespace evteto.vcenter.vm {
             validators.Add(
                 new UnionValidator("upgrade_policy", upgradePolicyPolicies));
                 
-            upgradePolicyPolicies = new Dictionary<String, List<UnionValidator.FieldData>>();
-                upgradePolicyPolicies.Add(
+            Dictionary<String, List<UnionValidator.FieldData>> upgradeStatusPolicies = new Dictionary<String, List<UnionValidator.FieldData>>();
+                upgradeStatusPolicies.Add(
                     "FAILED", 
                     new List<UnionValidator.FieldData>() { 
                         new UnionValidator.FieldData("upgrade_error", false)});
-                upgradePolicyPolicies.Add(
+                upgradeStatusPolicies.Add(
                     "NONE", 
                     new List<UnionValidator.FieldData>() {  } );
-                upgradePolicyPolicies.Add(
+                upgradeStatusPolicies.Add(
                     "PENDING", 
                     new List<UnionValidator.FieldData>() {  } );
-                upgradePolicyPolicies.Add(
+                upgradeStatusPolicies.Add(
                     "SUCCESS", 
                     new List<UnionValidator.FieldData>() {  } );
             validators.Add(
-                new UnionValidator("upgrade_status", upgradePolicyPolicies));
+                new UnionValidator("upgrade_status", upgradeStatusPolicies));
                 
             return new StructType(
                 "com.evteto.vcenter.vm.hardware.info", 
