@@ -81,9 +81,11 @@ namespace evteto.vapi.inner.protocol.client.rest {
       /// </summary>
       /// <param name="input">Input structure to construct url with</param>
       public IDictionary<string, List<string>> BuildHeaders(StructValue input) {
-          // The copy takes the fixed header lists by reference, so appending to an existing key
-          // would also change the list held by the metadata.
-          IDictionary<string, List<string>> headers = new Dictionary<string, List<string>>(restMetadata.FixedHeaders);
+          // Each fixed header list is copied, so appending to a key leaves the metadata's list as it is.
+          IDictionary<string, List<string>> headers = new Dictionary<string, List<string>>();
+          foreach (KeyValuePair<string, List<string>> entry in restMetadata.FixedHeaders) {
+              headers.Add(entry.Key, new List<string>(entry.Value));
+          }
           // Header values are taken raw, not URL-encoded, and null optional fields are left out.
           IDictionary<string, string> extractedHeaders = ExtractParams(input, restMetadata.RequestHeadersToFieldNames, true, false);
           foreach (KeyValuePair<string, string> entry in extractedHeaders) {
